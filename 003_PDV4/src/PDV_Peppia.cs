@@ -8,7 +8,7 @@ namespace PDV4
     /// Loyalty-card bridge that reaches the interface library only through reflection; P_Loaded
     /// records whether the library file was found.
     /// </summary>
-    class PDV_Peppia : PDV_NonVisual
+    public class PDV_Peppia : PDV_NonVisual
     {
         private bool     P_Loaded           { get; set; }
         private Assembly P_AssemblyInterface { get; set; }
