@@ -17,6 +17,15 @@ namespace PDV4
         private Dictionary<String, Object> P_JSONDictionnary { get; set; } = new Dictionary<String, Object>();
         private String P_Client { get; set; } = "";
         private String P_Token { get; set; } = "";
+        /// <summary>
+        /// Address of the client's service: the environment variable PDV4_EASILYS_URL (for
+        /// instance http://127.0.0.1:5081/{client}) when set, else the service's own host; {client}
+        /// stands for the client name.
+        /// </summary>
+        private String P_Address
+        {
+            get { return (Environment.GetEnvironmentVariable("PDV4_EASILYS_URL") ?? "https://{client}.easilys.net").Replace("{client}", P_Client); }
+        }
 
         public EasilysRequester()
         {
@@ -223,9 +232,9 @@ namespace PDV4
 
         public void ListeDesSites_Call()
         {
-            // The tenant name becomes the host name, so SetClient must be called before any call.
+            // The client name is part of the address, so SetClient must be called before any call.
             // The token is sent as a bearer header on every request.
-            var client = new RestClient($"https://{P_Client}.easilys.net/sites");
+            var client = new RestClient(P_Address + "/sites");
             // A timeout of -1 waits for the server with no limit.
             client.Timeout = -1;
             var request = new RestRequest(Method.GET);
@@ -261,7 +270,7 @@ namespace PDV4
         }
         public void RemonteeDesVentes_Call()
         {
-            var client = new RestClient($"https://{P_Client}.easilys.net/customer-order/recipes?extIds=true");
+            var client = new RestClient(P_Address + "/customer-order/recipes?extIds=true");
             client.Timeout = -1;
             var request = new RestRequest(Method.POST);
             request.AddHeader("Authorization", "Bearer " + P_Token);

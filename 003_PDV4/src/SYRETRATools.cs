@@ -21,6 +21,7 @@ namespace PDV4
 
             IntPtr hIcon;
             ushort nId;
+            // Without LR_SHARED the icon is a copy that outlives FreeLibrary.
             // A number is passed as an integer resource id (MAKEINTRESOURCE), a name as a string.
             if(ushort.TryParse(sSrc, out nId))
                 hIcon = LoadImage(hLib, (IntPtr) nId, IMAGE_ICON, nWidth, nHeight, 0);

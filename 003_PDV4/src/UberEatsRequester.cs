@@ -24,6 +24,16 @@ namespace PDV4
         string P_ClientSecret { get; set; } = "";
         string P_StoreId { get; set; } = "";
 
+        /// <summary>
+        /// Address of the delivery platform, for its token service and its API alike: the
+        /// environment variable PDV4_UBEREATS_URL (for instance http://127.0.0.1:5080) when set,
+        /// else the platform's own host, "login" or "api".
+        /// </summary>
+        static string Address(string host)
+        {
+            return System.Environment.GetEnvironmentVariable("PDV4_UBEREATS_URL") ?? "https://" + host + ".uber.com";
+        }
+
         public UberEatsRequester()
         {
         }
@@ -183,7 +193,7 @@ namespace PDV4
 
         /// <summary>
         /// Returns true only when every token of a non-empty path resolves to a token. A key
-        /// holding an explicit JSON null is reported as absent. Each token is evaluated on its own
+        /// holding an explicit JSON null counts as present. Each token is evaluated on its own
         /// by SelectToken, not with the 1-based index rule of JSONSet and JSONGet.
         /// </summary>
         public bool JSONContainsPath(string id, string path)
@@ -328,7 +338,7 @@ namespace PDV4
                 return true;
             }
 
-            var client = new RestClient("https://login.uber.com/oauth/v2/token");
+            var client = new RestClient(Address("login") + "/oauth/v2/token");
             client.Timeout = -1;
             var request = new RestRequest(Method.POST);
             request.AddHeader("Content-Type", "application/x-www-form-urlencoded");
@@ -379,7 +389,7 @@ namespace PDV4
                 return;
             }
 
-            var client = new RestClient(string.Format("https://api.uber.com/v1/eats/stores/{0}", P_StoreId));
+            var client = new RestClient(string.Format(Address("api") + "/v1/eats/stores/{0}", P_StoreId));
 
             client.Timeout = -1;
             var request = new RestRequest(Method.GET);
@@ -437,7 +447,7 @@ namespace PDV4
                 return;
             }
 
-            var client = new RestClient(string.Format("https://api.uber.com/v1/eats/store/{0}/status", P_StoreId));
+            var client = new RestClient(string.Format(Address("api") + "/v1/eats/store/{0}/status", P_StoreId));
 
             client.Timeout = -1;
             var request = new RestRequest(Method.POST);
@@ -482,7 +492,7 @@ namespace PDV4
                 return;
             }
 
-            var client = new RestClient(string.Format("https://api.uber.com/v2/eats/stores/{0}/menus", P_StoreId));
+            var client = new RestClient(string.Format(Address("api") + "/v2/eats/stores/{0}/menus", P_StoreId));
 
             client.Timeout = -1;
             var request = new RestRequest(Method.GET);
@@ -533,7 +543,7 @@ namespace PDV4
                 return;
             }
 
-            var client = new RestClient(string.Format("https://api.uber.com/v2/eats/stores/{0}/menus", P_StoreId));
+            var client = new RestClient(string.Format(Address("api") + "/v2/eats/stores/{0}/menus", P_StoreId));
 
             client.Timeout = -1;
             var request = new RestRequest(Method.PUT);
@@ -601,7 +611,7 @@ namespace PDV4
                 return;
             }
 
-            var client = new RestClient(string.Format("https://api.uber.com/v2/eats/stores/{0}/menus/items/{1}", P_StoreId, itemId));
+            var client = new RestClient(string.Format(Address("api") + "/v2/eats/stores/{0}/menus/items/{1}", P_StoreId, itemId));
 
             client.Timeout = -1;
             var request = new RestRequest(Method.POST);
@@ -654,7 +664,7 @@ namespace PDV4
             }
 
             // The store id comes from SetStoreId. If it was never set, the id in the URL is empty.
-            var client = new RestClient(string.Format("https://api.uber.com/v1/eats/stores/{0}/created-orders", P_StoreId));
+            var client = new RestClient(string.Format(Address("api") + "/v1/eats/stores/{0}/created-orders", P_StoreId));
 
             client.Timeout = -1;
             var request = new RestRequest(Method.GET);
@@ -702,7 +712,7 @@ namespace PDV4
                 return;
             }
 
-            var client = new RestClient(string.Format("https://api.uber.com/v2/eats/order/{0}", orderId));
+            var client = new RestClient(string.Format(Address("api") + "/v2/eats/order/{0}", orderId));
 
             client.Timeout = -1;
             var request = new RestRequest(Method.GET);
@@ -755,7 +765,7 @@ namespace PDV4
                 return;
             }
 
-            var client = new RestClient(string.Format("https://api.uber.com/v1/eats/orders/{0}/accept_pos_order", orderId));
+            var client = new RestClient(string.Format(Address("api") + "/v1/eats/orders/{0}/accept_pos_order", orderId));
 
             client.Timeout = -1;
             var request = new RestRequest(Method.POST);
@@ -816,7 +826,7 @@ namespace PDV4
                 return;
             }
 
-            var client = new RestClient(string.Format("https://api.uber.com/v1/eats/orders/{0}/deny_pos_order", orderId));
+            var client = new RestClient(string.Format(Address("api") + "/v1/eats/orders/{0}/deny_pos_order", orderId));
 
             client.Timeout = -1;
             var request = new RestRequest(Method.POST);
@@ -878,7 +888,7 @@ namespace PDV4
                 return;
             }
 
-            var client = new RestClient(string.Format("https://api.uber.com/v1/eats/orders/{0}/cancel", orderId));
+            var client = new RestClient(string.Format(Address("api") + "/v1/eats/orders/{0}/cancel", orderId));
 
             client.Timeout = -1;
             var request = new RestRequest(Method.POST);
