@@ -983,6 +983,1756 @@ namespace Inventaire
                 this.columnMENU = base.Columns["MENU"];
                 this.columnNB_POINTS_FIDELITE = base.Columns["NB_POINTS_FIDELITE"];
             }
+
+            [DebuggerNonUserCode()]
+            private void InitClass()
+            {
+                this.columnID = new DataColumn("ID", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnID_RAYON = new DataColumn("ID_RAYON", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID_RAYON);
+                this.columnID_FAMILLE = new DataColumn("ID_FAMILLE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID_FAMILLE);
+                this.columnID_SOUS_FAMILLE = new DataColumn("ID_SOUS_FAMILLE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID_SOUS_FAMILLE);
+                this.columnID_TVA = new DataColumn("ID_TVA", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID_TVA);
+                this.columnPLU = new DataColumn("PLU", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnPLU);
+                this.columnINTITULE = new DataColumn("INTITULE", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnINTITULE);
+                this.columnTYPE_VENTE = new DataColumn("TYPE_VENTE", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnTYPE_VENTE);
+                this.columnPRIX_VENTE_TTC = new DataColumn("PRIX_VENTE_TTC", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnPRIX_VENTE_TTC);
+                this.columnSTOCK_COURANT = new DataColumn("STOCK_COURANT", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnSTOCK_COURANT);
+                this.columnCODE_EAN = new DataColumn("CODE_EAN", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCODE_EAN);
+                this.columnREMISABLE = new DataColumn("REMISABLE", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnREMISABLE);
+                this.columnACTIF = new DataColumn("ACTIF", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnACTIF);
+                this.columnSTOCK_COURANT_2 = new DataColumn("STOCK_COURANT_2", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnSTOCK_COURANT_2);
+                this.columnMENU = new DataColumn("MENU", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnMENU);
+                this.columnNB_POINTS_FIDELITE = new DataColumn("NB_POINTS_FIDELITE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnNB_POINTS_FIDELITE);
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+            }
+
+            [DebuggerNonUserCode()]
+            public ARTICLERow NewARTICLERow()
+            {
+                return ((ARTICLERow)(this.NewRow()));
+            }
+
+            [DebuggerNonUserCode()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ARTICLERow(builder);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override Type GetRowType()
+            {
+                return typeof(ARTICLERow);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.ARTICLERowChanged != null))
+                {
+                    this.ARTICLERowChanged(this, new ARTICLERowChangeEvent(((ARTICLERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.ARTICLERowChanging != null))
+                {
+                    this.ARTICLERowChanging(this, new ARTICLERowChangeEvent(((ARTICLERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.ARTICLERowDeleted != null))
+                {
+                    this.ARTICLERowDeleted(this, new ARTICLERowChangeEvent(((ARTICLERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.ARTICLERowDeleting != null))
+                {
+                    this.ARTICLERowDeleting(this, new ARTICLERowChangeEvent(((ARTICLERow)(e.Row)), e.Action));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class ARTICLE_CODEDataTable : DataTable
+        {
+
+            private DataColumn columnID_ARTICLE;
+
+            private DataColumn columnCODE;
+
+            [DebuggerNonUserCode()]
+            public ARTICLE_CODEDataTable()
+            {
+                this.TableName = "ARTICLE_CODE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [DebuggerNonUserCode()]
+            internal ARTICLE_CODEDataTable(DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn ID_ARTICLEColumn
+            {
+                get
+                {
+                    return this.columnID_ARTICLE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn CODEColumn
+            {
+                get
+                {
+                    return this.columnCODE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public int Count
+            {
+                get
+                {
+                    return this.Rows.Count;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public ARTICLE_CODERow this[int index]
+            {
+                get
+                {
+                    return ((ARTICLE_CODERow)(this.Rows[index]));
+                }
+            }
+
+            public event ARTICLE_CODERowChangeEventHandler ARTICLE_CODERowChanging;
+
+            public event ARTICLE_CODERowChangeEventHandler ARTICLE_CODERowChanged;
+
+            public event ARTICLE_CODERowChangeEventHandler ARTICLE_CODERowDeleting;
+
+            public event ARTICLE_CODERowChangeEventHandler ARTICLE_CODERowDeleted;
+
+            [DebuggerNonUserCode()]
+            internal void InitVars()
+            {
+                this.columnID_ARTICLE = base.Columns["ID_ARTICLE"];
+                this.columnCODE = base.Columns["CODE"];
+            }
+
+            [DebuggerNonUserCode()]
+            private void InitClass()
+            {
+                this.columnID_ARTICLE = new DataColumn("ID_ARTICLE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID_ARTICLE);
+                this.columnCODE = new DataColumn("CODE", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCODE);
+            }
+
+            [DebuggerNonUserCode()]
+            public ARTICLE_CODERow NewARTICLE_CODERow()
+            {
+                return ((ARTICLE_CODERow)(this.NewRow()));
+            }
+
+            [DebuggerNonUserCode()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ARTICLE_CODERow(builder);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override Type GetRowType()
+            {
+                return typeof(ARTICLE_CODERow);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.ARTICLE_CODERowChanged != null))
+                {
+                    this.ARTICLE_CODERowChanged(this, new ARTICLE_CODERowChangeEvent(((ARTICLE_CODERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.ARTICLE_CODERowChanging != null))
+                {
+                    this.ARTICLE_CODERowChanging(this, new ARTICLE_CODERowChangeEvent(((ARTICLE_CODERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.ARTICLE_CODERowDeleted != null))
+                {
+                    this.ARTICLE_CODERowDeleted(this, new ARTICLE_CODERowChangeEvent(((ARTICLE_CODERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.ARTICLE_CODERowDeleting != null))
+                {
+                    this.ARTICLE_CODERowDeleting(this, new ARTICLE_CODERowChangeEvent(((ARTICLE_CODERow)(e.Row)), e.Action));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class BAR_CODEDataTable : DataTable
+        {
+
+            private DataColumn columnID;
+
+            private DataColumn columnID_ARTICLE;
+
+            private DataColumn columnUPDATE_TIMESTAMP;
+
+            private DataColumn columnQUANTITE;
+
+            [DebuggerNonUserCode()]
+            public BAR_CODEDataTable()
+            {
+                this.TableName = "BAR_CODE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [DebuggerNonUserCode()]
+            internal BAR_CODEDataTable(DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn IDColumn
+            {
+                get
+                {
+                    return this.columnID;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn ID_ARTICLEColumn
+            {
+                get
+                {
+                    return this.columnID_ARTICLE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn UPDATE_TIMESTAMPColumn
+            {
+                get
+                {
+                    return this.columnUPDATE_TIMESTAMP;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn QUANTITEColumn
+            {
+                get
+                {
+                    return this.columnQUANTITE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public int Count
+            {
+                get
+                {
+                    return this.Rows.Count;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public BAR_CODERow this[int index]
+            {
+                get
+                {
+                    return ((BAR_CODERow)(this.Rows[index]));
+                }
+            }
+
+            public event BAR_CODERowChangeEventHandler BAR_CODERowChanging;
+
+            public event BAR_CODERowChangeEventHandler BAR_CODERowChanged;
+
+            public event BAR_CODERowChangeEventHandler BAR_CODERowDeleting;
+
+            public event BAR_CODERowChangeEventHandler BAR_CODERowDeleted;
+
+            [DebuggerNonUserCode()]
+            internal void InitVars()
+            {
+                this.columnID = base.Columns["ID"];
+                this.columnID_ARTICLE = base.Columns["ID_ARTICLE"];
+                this.columnUPDATE_TIMESTAMP = base.Columns["UPDATE_TIMESTAMP"];
+                this.columnQUANTITE = base.Columns["QUANTITE"];
+            }
+
+            [DebuggerNonUserCode()]
+            private void InitClass()
+            {
+                this.columnID = new DataColumn("ID", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnID_ARTICLE = new DataColumn("ID_ARTICLE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID_ARTICLE);
+                this.columnUPDATE_TIMESTAMP = new DataColumn("UPDATE_TIMESTAMP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnUPDATE_TIMESTAMP);
+                this.columnQUANTITE = new DataColumn("QUANTITE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnQUANTITE);
+                this.columnID.AllowDBNull = false;
+                this.columnID_ARTICLE.AllowDBNull = false;
+            }
+
+            [DebuggerNonUserCode()]
+            public BAR_CODERow NewBAR_CODERow()
+            {
+                return ((BAR_CODERow)(this.NewRow()));
+            }
+
+            [DebuggerNonUserCode()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new BAR_CODERow(builder);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override Type GetRowType()
+            {
+                return typeof(BAR_CODERow);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.BAR_CODERowChanged != null))
+                {
+                    this.BAR_CODERowChanged(this, new BAR_CODERowChangeEvent(((BAR_CODERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.BAR_CODERowChanging != null))
+                {
+                    this.BAR_CODERowChanging(this, new BAR_CODERowChangeEvent(((BAR_CODERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.BAR_CODERowDeleted != null))
+                {
+                    this.BAR_CODERowDeleted(this, new BAR_CODERowChangeEvent(((BAR_CODERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.BAR_CODERowDeleting != null))
+                {
+                    this.BAR_CODERowDeleting(this, new BAR_CODERowChangeEvent(((BAR_CODERow)(e.Row)), e.Action));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class DICODataTable : DataTable
+        {
+
+            private DataColumn columnID;
+
+            private DataColumn columnLIBELLE;
+
+            [DebuggerNonUserCode()]
+            public DICODataTable()
+            {
+                this.TableName = "DICO";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [DebuggerNonUserCode()]
+            internal DICODataTable(DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn IDColumn
+            {
+                get
+                {
+                    return this.columnID;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn LIBELLEColumn
+            {
+                get
+                {
+                    return this.columnLIBELLE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public int Count
+            {
+                get
+                {
+                    return this.Rows.Count;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DICORow this[int index]
+            {
+                get
+                {
+                    return ((DICORow)(this.Rows[index]));
+                }
+            }
+
+            public event DICORowChangeEventHandler DICORowChanging;
+
+            public event DICORowChangeEventHandler DICORowChanged;
+
+            public event DICORowChangeEventHandler DICORowDeleting;
+
+            public event DICORowChangeEventHandler DICORowDeleted;
+
+            [DebuggerNonUserCode()]
+            internal void InitVars()
+            {
+                this.columnID = base.Columns["ID"];
+                this.columnLIBELLE = base.Columns["LIBELLE"];
+            }
+
+            [DebuggerNonUserCode()]
+            private void InitClass()
+            {
+                this.columnID = new DataColumn("ID", typeof(byte), null, MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnLIBELLE = new DataColumn("LIBELLE", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnLIBELLE);
+                this.columnID.AllowDBNull = false;
+            }
+
+            [DebuggerNonUserCode()]
+            public DICORow NewDICORow()
+            {
+                return ((DICORow)(this.NewRow()));
+            }
+
+            [DebuggerNonUserCode()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new DICORow(builder);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override Type GetRowType()
+            {
+                return typeof(DICORow);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.DICORowChanged != null))
+                {
+                    this.DICORowChanged(this, new DICORowChangeEvent(((DICORow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.DICORowChanging != null))
+                {
+                    this.DICORowChanging(this, new DICORowChangeEvent(((DICORow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.DICORowDeleted != null))
+                {
+                    this.DICORowDeleted(this, new DICORowChangeEvent(((DICORow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.DICORowDeleting != null))
+                {
+                    this.DICORowDeleting(this, new DICORowChangeEvent(((DICORow)(e.Row)), e.Action));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class FAMILLEDataTable : DataTable
+        {
+
+            private DataColumn columnID;
+
+            private DataColumn columnID_RAYON;
+
+            private DataColumn columnCODE;
+
+            private DataColumn columnINTITULE;
+
+            private DataColumn columnACTIF;
+
+            [DebuggerNonUserCode()]
+            public FAMILLEDataTable()
+            {
+                this.TableName = "FAMILLE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [DebuggerNonUserCode()]
+            internal FAMILLEDataTable(DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn IDColumn
+            {
+                get
+                {
+                    return this.columnID;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn ID_RAYONColumn
+            {
+                get
+                {
+                    return this.columnID_RAYON;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn CODEColumn
+            {
+                get
+                {
+                    return this.columnCODE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn INTITULEColumn
+            {
+                get
+                {
+                    return this.columnINTITULE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn ACTIFColumn
+            {
+                get
+                {
+                    return this.columnACTIF;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public int Count
+            {
+                get
+                {
+                    return this.Rows.Count;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public FAMILLERow this[int index]
+            {
+                get
+                {
+                    return ((FAMILLERow)(this.Rows[index]));
+                }
+            }
+
+            public event FAMILLERowChangeEventHandler FAMILLERowChanging;
+
+            public event FAMILLERowChangeEventHandler FAMILLERowChanged;
+
+            public event FAMILLERowChangeEventHandler FAMILLERowDeleting;
+
+            public event FAMILLERowChangeEventHandler FAMILLERowDeleted;
+
+            [DebuggerNonUserCode()]
+            internal void InitVars()
+            {
+                this.columnID = base.Columns["ID"];
+                this.columnID_RAYON = base.Columns["ID_RAYON"];
+                this.columnCODE = base.Columns["CODE"];
+                this.columnINTITULE = base.Columns["INTITULE"];
+                this.columnACTIF = base.Columns["ACTIF"];
+            }
+
+            [DebuggerNonUserCode()]
+            private void InitClass()
+            {
+                this.columnID = new DataColumn("ID", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnID_RAYON = new DataColumn("ID_RAYON", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID_RAYON);
+                this.columnCODE = new DataColumn("CODE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnCODE);
+                this.columnINTITULE = new DataColumn("INTITULE", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnINTITULE);
+                this.columnACTIF = new DataColumn("ACTIF", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnACTIF);
+                this.columnID.AllowDBNull = false;
+            }
+
+            [DebuggerNonUserCode()]
+            public FAMILLERow NewFAMILLERow()
+            {
+                return ((FAMILLERow)(this.NewRow()));
+            }
+
+            [DebuggerNonUserCode()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new FAMILLERow(builder);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override Type GetRowType()
+            {
+                return typeof(FAMILLERow);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.FAMILLERowChanged != null))
+                {
+                    this.FAMILLERowChanged(this, new FAMILLERowChangeEvent(((FAMILLERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.FAMILLERowChanging != null))
+                {
+                    this.FAMILLERowChanging(this, new FAMILLERowChangeEvent(((FAMILLERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.FAMILLERowDeleted != null))
+                {
+                    this.FAMILLERowDeleted(this, new FAMILLERowChangeEvent(((FAMILLERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.FAMILLERowDeleting != null))
+                {
+                    this.FAMILLERowDeleting(this, new FAMILLERowChangeEvent(((FAMILLERow)(e.Row)), e.Action));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class HORS_VENTEDataTable : DataTable
+        {
+
+            private DataColumn columnID;
+
+            private DataColumn columnCODE;
+
+            private DataColumn columnINTITULE;
+
+            [DebuggerNonUserCode()]
+            public HORS_VENTEDataTable()
+            {
+                this.TableName = "HORS_VENTE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [DebuggerNonUserCode()]
+            internal HORS_VENTEDataTable(DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn IDColumn
+            {
+                get
+                {
+                    return this.columnID;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn CODEColumn
+            {
+                get
+                {
+                    return this.columnCODE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn INTITULEColumn
+            {
+                get
+                {
+                    return this.columnINTITULE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public int Count
+            {
+                get
+                {
+                    return this.Rows.Count;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public HORS_VENTERow this[int index]
+            {
+                get
+                {
+                    return ((HORS_VENTERow)(this.Rows[index]));
+                }
+            }
+
+            public event HORS_VENTERowChangeEventHandler HORS_VENTERowChanging;
+
+            public event HORS_VENTERowChangeEventHandler HORS_VENTERowChanged;
+
+            public event HORS_VENTERowChangeEventHandler HORS_VENTERowDeleting;
+
+            public event HORS_VENTERowChangeEventHandler HORS_VENTERowDeleted;
+
+            [DebuggerNonUserCode()]
+            internal void InitVars()
+            {
+                this.columnID = base.Columns["ID"];
+                this.columnCODE = base.Columns["CODE"];
+                this.columnINTITULE = base.Columns["INTITULE"];
+            }
+
+            [DebuggerNonUserCode()]
+            private void InitClass()
+            {
+                this.columnID = new DataColumn("ID", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnCODE = new DataColumn("CODE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnCODE);
+                this.columnINTITULE = new DataColumn("INTITULE", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnINTITULE);
+                this.columnID.AllowDBNull = false;
+                this.columnCODE.AllowDBNull = false;
+                this.columnINTITULE.AllowDBNull = false;
+            }
+
+            [DebuggerNonUserCode()]
+            public HORS_VENTERow NewHORS_VENTERow()
+            {
+                return ((HORS_VENTERow)(this.NewRow()));
+            }
+
+            [DebuggerNonUserCode()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new HORS_VENTERow(builder);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override Type GetRowType()
+            {
+                return typeof(HORS_VENTERow);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.HORS_VENTERowChanged != null))
+                {
+                    this.HORS_VENTERowChanged(this, new HORS_VENTERowChangeEvent(((HORS_VENTERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.HORS_VENTERowChanging != null))
+                {
+                    this.HORS_VENTERowChanging(this, new HORS_VENTERowChangeEvent(((HORS_VENTERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.HORS_VENTERowDeleted != null))
+                {
+                    this.HORS_VENTERowDeleted(this, new HORS_VENTERowChangeEvent(((HORS_VENTERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.HORS_VENTERowDeleting != null))
+                {
+                    this.HORS_VENTERowDeleting(this, new HORS_VENTERowChangeEvent(((HORS_VENTERow)(e.Row)), e.Action));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class RAYONDataTable : DataTable
+        {
+
+            private DataColumn columnID;
+
+            private DataColumn columnCODE;
+
+            private DataColumn columnINTITULE;
+
+            private DataColumn columnACTIF;
+
+            [DebuggerNonUserCode()]
+            public RAYONDataTable()
+            {
+                this.TableName = "RAYON";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [DebuggerNonUserCode()]
+            internal RAYONDataTable(DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn IDColumn
+            {
+                get
+                {
+                    return this.columnID;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn CODEColumn
+            {
+                get
+                {
+                    return this.columnCODE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn INTITULEColumn
+            {
+                get
+                {
+                    return this.columnINTITULE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn ACTIFColumn
+            {
+                get
+                {
+                    return this.columnACTIF;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public int Count
+            {
+                get
+                {
+                    return this.Rows.Count;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public RAYONRow this[int index]
+            {
+                get
+                {
+                    return ((RAYONRow)(this.Rows[index]));
+                }
+            }
+
+            public event RAYONRowChangeEventHandler RAYONRowChanging;
+
+            public event RAYONRowChangeEventHandler RAYONRowChanged;
+
+            public event RAYONRowChangeEventHandler RAYONRowDeleting;
+
+            public event RAYONRowChangeEventHandler RAYONRowDeleted;
+
+            [DebuggerNonUserCode()]
+            internal void InitVars()
+            {
+                this.columnID = base.Columns["ID"];
+                this.columnCODE = base.Columns["CODE"];
+                this.columnINTITULE = base.Columns["INTITULE"];
+                this.columnACTIF = base.Columns["ACTIF"];
+            }
+
+            [DebuggerNonUserCode()]
+            private void InitClass()
+            {
+                this.columnID = new DataColumn("ID", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnCODE = new DataColumn("CODE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnCODE);
+                this.columnINTITULE = new DataColumn("INTITULE", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnINTITULE);
+                this.columnACTIF = new DataColumn("ACTIF", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnACTIF);
+                this.columnID.AllowDBNull = false;
+            }
+
+            [DebuggerNonUserCode()]
+            public RAYONRow NewRAYONRow()
+            {
+                return ((RAYONRow)(this.NewRow()));
+            }
+
+            [DebuggerNonUserCode()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new RAYONRow(builder);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override Type GetRowType()
+            {
+                return typeof(RAYONRow);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.RAYONRowChanged != null))
+                {
+                    this.RAYONRowChanged(this, new RAYONRowChangeEvent(((RAYONRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.RAYONRowChanging != null))
+                {
+                    this.RAYONRowChanging(this, new RAYONRowChangeEvent(((RAYONRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.RAYONRowDeleted != null))
+                {
+                    this.RAYONRowDeleted(this, new RAYONRowChangeEvent(((RAYONRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.RAYONRowDeleting != null))
+                {
+                    this.RAYONRowDeleting(this, new RAYONRowChangeEvent(((RAYONRow)(e.Row)), e.Action));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SOUS_FAMILLEDataTable : DataTable
+        {
+
+            private DataColumn columnID;
+
+            private DataColumn columnID_FAMILLE;
+
+            private DataColumn columnCODE;
+
+            private DataColumn columnINTITULE;
+
+            private DataColumn columnACTIF;
+
+            [DebuggerNonUserCode()]
+            public SOUS_FAMILLEDataTable()
+            {
+                this.TableName = "SOUS_FAMILLE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [DebuggerNonUserCode()]
+            internal SOUS_FAMILLEDataTable(DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn IDColumn
+            {
+                get
+                {
+                    return this.columnID;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn ID_FAMILLEColumn
+            {
+                get
+                {
+                    return this.columnID_FAMILLE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn CODEColumn
+            {
+                get
+                {
+                    return this.columnCODE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn INTITULEColumn
+            {
+                get
+                {
+                    return this.columnINTITULE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn ACTIFColumn
+            {
+                get
+                {
+                    return this.columnACTIF;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public int Count
+            {
+                get
+                {
+                    return this.Rows.Count;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public SOUS_FAMILLERow this[int index]
+            {
+                get
+                {
+                    return ((SOUS_FAMILLERow)(this.Rows[index]));
+                }
+            }
+
+            public event SOUS_FAMILLERowChangeEventHandler SOUS_FAMILLERowChanging;
+
+            public event SOUS_FAMILLERowChangeEventHandler SOUS_FAMILLERowChanged;
+
+            public event SOUS_FAMILLERowChangeEventHandler SOUS_FAMILLERowDeleting;
+
+            public event SOUS_FAMILLERowChangeEventHandler SOUS_FAMILLERowDeleted;
+
+            [DebuggerNonUserCode()]
+            internal void InitVars()
+            {
+                this.columnID = base.Columns["ID"];
+                this.columnID_FAMILLE = base.Columns["ID_FAMILLE"];
+                this.columnCODE = base.Columns["CODE"];
+                this.columnINTITULE = base.Columns["INTITULE"];
+                this.columnACTIF = base.Columns["ACTIF"];
+            }
+
+            [DebuggerNonUserCode()]
+            private void InitClass()
+            {
+                this.columnID = new DataColumn("ID", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnID_FAMILLE = new DataColumn("ID_FAMILLE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID_FAMILLE);
+                this.columnCODE = new DataColumn("CODE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnCODE);
+                this.columnINTITULE = new DataColumn("INTITULE", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnINTITULE);
+                this.columnACTIF = new DataColumn("ACTIF", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnACTIF);
+                this.columnID.AllowDBNull = false;
+            }
+
+            [DebuggerNonUserCode()]
+            public SOUS_FAMILLERow NewSOUS_FAMILLERow()
+            {
+                return ((SOUS_FAMILLERow)(this.NewRow()));
+            }
+
+            [DebuggerNonUserCode()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SOUS_FAMILLERow(builder);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override Type GetRowType()
+            {
+                return typeof(SOUS_FAMILLERow);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.SOUS_FAMILLERowChanged != null))
+                {
+                    this.SOUS_FAMILLERowChanged(this, new SOUS_FAMILLERowChangeEvent(((SOUS_FAMILLERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.SOUS_FAMILLERowChanging != null))
+                {
+                    this.SOUS_FAMILLERowChanging(this, new SOUS_FAMILLERowChangeEvent(((SOUS_FAMILLERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.SOUS_FAMILLERowDeleted != null))
+                {
+                    this.SOUS_FAMILLERowDeleted(this, new SOUS_FAMILLERowChangeEvent(((SOUS_FAMILLERow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.SOUS_FAMILLERowDeleting != null))
+                {
+                    this.SOUS_FAMILLERowDeleting(this, new SOUS_FAMILLERowChangeEvent(((SOUS_FAMILLERow)(e.Row)), e.Action));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class TICKETDataTable : DataTable
+        {
+
+            private DataColumn columnID;
+
+            private DataColumn columnID_VENDEUR;
+
+            private DataColumn columnID_REMISE;
+
+            private DataColumn columnCODE;
+
+            private DataColumn columnDATE_TICKET;
+
+            private DataColumn columnNUM_BALANCE;
+
+            private DataColumn columnTAUX_REMISE;
+
+            private DataColumn columnSTATUT;
+
+            private DataColumn columnEXPORT;
+
+            private DataColumn columnNO_SWAP;
+
+            private DataColumn columnNATURE;
+
+            private DataColumn columnTOTAL;
+
+            private DataColumn columnNUM_BALANCE_PAIEMENT;
+
+            private DataColumn columnID_HORS_VENTE;
+
+            private DataColumn columnID_COMPTE_CLIENT_CARTE;
+
+            private DataColumn columnNB_POINTS_FIDELITE;
+
+            private DataColumn columnBL;
+
+            private DataColumn columnFACTURE;
+
+            [DebuggerNonUserCode()]
+            public TICKETDataTable()
+            {
+                this.TableName = "TICKET";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [DebuggerNonUserCode()]
+            internal TICKETDataTable(DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn IDColumn
+            {
+                get
+                {
+                    return this.columnID;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn ID_VENDEURColumn
+            {
+                get
+                {
+                    return this.columnID_VENDEUR;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn ID_REMISEColumn
+            {
+                get
+                {
+                    return this.columnID_REMISE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn CODEColumn
+            {
+                get
+                {
+                    return this.columnCODE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn DATE_TICKETColumn
+            {
+                get
+                {
+                    return this.columnDATE_TICKET;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn NUM_BALANCEColumn
+            {
+                get
+                {
+                    return this.columnNUM_BALANCE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn TAUX_REMISEColumn
+            {
+                get
+                {
+                    return this.columnTAUX_REMISE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn STATUTColumn
+            {
+                get
+                {
+                    return this.columnSTATUT;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn EXPORTColumn
+            {
+                get
+                {
+                    return this.columnEXPORT;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn NO_SWAPColumn
+            {
+                get
+                {
+                    return this.columnNO_SWAP;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn NATUREColumn
+            {
+                get
+                {
+                    return this.columnNATURE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn TOTALColumn
+            {
+                get
+                {
+                    return this.columnTOTAL;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn NUM_BALANCE_PAIEMENTColumn
+            {
+                get
+                {
+                    return this.columnNUM_BALANCE_PAIEMENT;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn ID_HORS_VENTEColumn
+            {
+                get
+                {
+                    return this.columnID_HORS_VENTE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn ID_COMPTE_CLIENT_CARTEColumn
+            {
+                get
+                {
+                    return this.columnID_COMPTE_CLIENT_CARTE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn NB_POINTS_FIDELITEColumn
+            {
+                get
+                {
+                    return this.columnNB_POINTS_FIDELITE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn BLColumn
+            {
+                get
+                {
+                    return this.columnBL;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public DataColumn FACTUREColumn
+            {
+                get
+                {
+                    return this.columnFACTURE;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public int Count
+            {
+                get
+                {
+                    return this.Rows.Count;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public TICKETRow this[int index]
+            {
+                get
+                {
+                    return ((TICKETRow)(this.Rows[index]));
+                }
+            }
+
+            public event TICKETRowChangeEventHandler TICKETRowChanging;
+
+            public event TICKETRowChangeEventHandler TICKETRowChanged;
+
+            public event TICKETRowChangeEventHandler TICKETRowDeleting;
+
+            public event TICKETRowChangeEventHandler TICKETRowDeleted;
+
+            [DebuggerNonUserCode()]
+            internal void InitVars()
+            {
+                this.columnID = base.Columns["ID"];
+                this.columnID_VENDEUR = base.Columns["ID_VENDEUR"];
+                this.columnID_REMISE = base.Columns["ID_REMISE"];
+                this.columnCODE = base.Columns["CODE"];
+                this.columnDATE_TICKET = base.Columns["DATE_TICKET"];
+                this.columnNUM_BALANCE = base.Columns["NUM_BALANCE"];
+                this.columnTAUX_REMISE = base.Columns["TAUX_REMISE"];
+                this.columnSTATUT = base.Columns["STATUT"];
+                this.columnEXPORT = base.Columns["EXPORT"];
+                this.columnNO_SWAP = base.Columns["NO_SWAP"];
+                this.columnNATURE = base.Columns["NATURE"];
+                this.columnTOTAL = base.Columns["TOTAL"];
+                this.columnNUM_BALANCE_PAIEMENT = base.Columns["NUM_BALANCE_PAIEMENT"];
+                this.columnID_HORS_VENTE = base.Columns["ID_HORS_VENTE"];
+                this.columnID_COMPTE_CLIENT_CARTE = base.Columns["ID_COMPTE_CLIENT_CARTE"];
+                this.columnNB_POINTS_FIDELITE = base.Columns["NB_POINTS_FIDELITE"];
+                this.columnBL = base.Columns["BL"];
+                this.columnFACTURE = base.Columns["FACTURE"];
+            }
+
+            [DebuggerNonUserCode()]
+            private void InitClass()
+            {
+                this.columnID = new DataColumn("ID", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnID_VENDEUR = new DataColumn("ID_VENDEUR", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID_VENDEUR);
+                this.columnID_REMISE = new DataColumn("ID_REMISE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID_REMISE);
+                this.columnCODE = new DataColumn("CODE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnCODE);
+                this.columnDATE_TICKET = new DataColumn("DATE_TICKET", typeof(DateTime), null, MappingType.Element);
+                base.Columns.Add(this.columnDATE_TICKET);
+                this.columnNUM_BALANCE = new DataColumn("NUM_BALANCE", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnNUM_BALANCE);
+                this.columnTAUX_REMISE = new DataColumn("TAUX_REMISE", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnTAUX_REMISE);
+                this.columnSTATUT = new DataColumn("STATUT", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnSTATUT);
+                this.columnEXPORT = new DataColumn("EXPORT", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnEXPORT);
+                this.columnNO_SWAP = new DataColumn("NO_SWAP", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnNO_SWAP);
+                this.columnNATURE = new DataColumn("NATURE", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnNATURE);
+                this.columnTOTAL = new DataColumn("TOTAL", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnTOTAL);
+                this.columnNUM_BALANCE_PAIEMENT = new DataColumn("NUM_BALANCE_PAIEMENT", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnNUM_BALANCE_PAIEMENT);
+                this.columnID_HORS_VENTE = new DataColumn("ID_HORS_VENTE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID_HORS_VENTE);
+                this.columnID_COMPTE_CLIENT_CARTE = new DataColumn("ID_COMPTE_CLIENT_CARTE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID_COMPTE_CLIENT_CARTE);
+                this.columnNB_POINTS_FIDELITE = new DataColumn("NB_POINTS_FIDELITE", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnNB_POINTS_FIDELITE);
+                this.columnBL = new DataColumn("BL", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnBL);
+                this.columnFACTURE = new DataColumn("FACTURE", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnFACTURE);
+            }
+
+            [DebuggerNonUserCode()]
+            public TICKETRow NewTICKETRow()
+            {
+                return ((TICKETRow)(this.NewRow()));
+            }
+
+            [DebuggerNonUserCode()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new TICKETRow(builder);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override Type GetRowType()
+            {
+                return typeof(TICKETRow);
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.TICKETRowChanged != null))
+                {
+                    this.TICKETRowChanged(this, new TICKETRowChangeEvent(((TICKETRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.TICKETRowChanging != null))
+                {
+                    this.TICKETRowChanging(this, new TICKETRowChangeEvent(((TICKETRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.TICKETRowDeleted != null))
+                {
+                    this.TICKETRowDeleted(this, new TICKETRowChangeEvent(((TICKETRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.TICKETRowDeleting != null))
+                {
+                    this.TICKETRowDeleting(this, new TICKETRowChangeEvent(((TICKETRow)(e.Row)), e.Action));
+                }
+            }
         }
     }
 }
