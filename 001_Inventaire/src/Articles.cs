@@ -137,5 +137,21 @@ namespace Inventaire
 
             return null;
         }
+
+        /// <summary>
+        /// The articles whose label or code holds text, case ignored, each article once.
+        /// </summary>
+        public List<Article> Search(string text)
+        {
+            Dictionary<string, Article> found = new Dictionary<string, Article>();
+            text = text.ToUpper();
+            foreach (Article article in _DicoIDArticle.Values)
+                if (article._Intitule.ToUpper().Contains(text) || article._CodeEAN.ToUpper().Contains(text))
+                    found[article._Id] = article;
+            foreach (Article article in _DicoEANArticle.Values)
+                if (article._CodeEAN.ToUpper().Contains(text) && !found.ContainsKey(article._Id))
+                    found[article._Id] = article;
+            return new List<Article>(found.Values);
+        }
     }
 }

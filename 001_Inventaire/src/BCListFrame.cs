@@ -113,10 +113,12 @@ namespace Inventaire
 			if (e.KeyCode == Keys.F2)
 			{
                 quit();
+                e.Handled = true;
 			}
 			if (e.KeyCode == Keys.F1)
 			{
 				this.back();
+				e.Handled = true;
 			}
 			//
 			if (sender.Equals(upAndDown))

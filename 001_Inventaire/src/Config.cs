@@ -9,7 +9,7 @@ namespace Inventaire
         /// <summary>
         /// The settings file sits in the folder of the running executable.
         /// </summary>
-        static string config_file = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\ElvavelInventaire.xml";
+        static string config_file = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\ElvavelInventaire.xml";
 
         public static string root = "config";
         public static string barcode_start_control_char = "barcode_start_control_code";

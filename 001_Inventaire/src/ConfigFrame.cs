@@ -24,6 +24,7 @@ namespace Inventaire
             title.Text = Dico.Get("CONFIGURATION");
             lbl_scanner_code.Text = Dico.Get("CONFIG_SCANNER_CODE");
             txt_scanner_code.Text = Config.BarcodeStartControlChar;
+            txt_scanner_end_code.Text = Config.BarcodeEndControlChar;
             cbx_ean_etendu.Checked = Config.EanEtendu == "O";
             // Scan method "1" is the built-in scanner and "2" is keyboard emulation; with any
             // other value neither radio button is checked and the text boxes keep their designer
@@ -223,6 +224,7 @@ namespace Inventaire
             this.keyboard_method.Size = new System.Drawing.Size(183, 17);
             this.keyboard_method.TabIndex = 1;
             this.keyboard_method.Text = "Keyboard emulation";
+            this.keyboard_method.CheckedChanged += keyboard_method_CheckedChanged;
             //
             // internal_method
             //
@@ -231,6 +233,7 @@ namespace Inventaire
             this.internal_method.Size = new System.Drawing.Size(183, 17);
             this.internal_method.TabIndex = 0;
             this.internal_method.Text = "Internal";
+            this.internal_method.CheckedChanged += internal_method_CheckedChanged;
             //
             // txt_scanner_end_code
             //

@@ -320,10 +320,12 @@ namespace Inventaire
             if (e.KeyCode == Keys.F2)
             {
                 this.quit();
+                e.Handled = true;
             }
             if (e.KeyCode == Keys.F1)
             {
                 this.back();
+                e.Handled = true;
             }
             if (sender.Equals(this.upAndDown) && (e.KeyCode == Keys.F3))
             {

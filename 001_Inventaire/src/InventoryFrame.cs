@@ -401,10 +401,12 @@ namespace Inventaire
 			if (e.KeyCode.Equals(Keys.F2))
 			{
 				quit();
+				e.Handled = true;
 			}
 			if (e.KeyCode.Equals(Keys.F1))
 			{
 				back();
+				e.Handled = true;
 			}
 			
 			if (sender.Equals(upAndDown))
@@ -621,7 +623,7 @@ namespace Inventaire
 			if (dataTable.Rows.Count == 0)
 			{
 				upAndDown.Text = "1";
-				DBManager.Execute("INSERT INTO TICKET_LIGNE (ID_TICKET, ID_ARTICLE, QUANTITE, UPDATE_TIMESTAMP) VALUES (1, "+id+", 0,'"+System.DateTime.Now.ToString("yyyyMMddHHmmssffff")+"')");
+				DBManager.Execute("INSERT INTO TICKET_LIGNE (ID_TICKET, ID_ARTICLE, QUANTITE, UPDATE_TIMESTAMP) VALUES (1, "+id+", 1,'"+System.DateTime.Now.ToString("yyyyMMddHHmmssffff")+"')");
 			}
 			else
 			{

@@ -1,5 +1,6 @@
 // Stand-in for System.Data.SqlServerCe.SqlCeConnection (SQL Server Compact): the .sdf file is an
-// SQLite database opened through Mono.Data.Sqlite. The data source may use Windows backslashes.
+// SQLite database opened through Mono.Data.Sqlite. The data source may use Windows backslashes;
+// a missing file is an error, as in SQL Server Compact, not a new empty database.
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlServerCe
@@ -12,6 +13,7 @@ namespace System.Data.SqlServerCe
         {
             SqliteConnectionStringBuilder b = new SqliteConnectionStringBuilder(connectionString);
             b.DataSource = b.DataSource.Replace('\\', '/');
+            b.FailIfMissing = true;
             Sqlite = new SqliteConnection(b.ConnectionString);
         }
 
@@ -22,8 +24,8 @@ namespace System.Data.SqlServerCe
 
         public void Open()
         {
+            SqlCeFunctions.Register();
             Sqlite.Open();
-            SqlCeFunctions.Register(Sqlite);
         }
 
         public void Close()
