@@ -39,7 +39,7 @@ namespace Inventaire
 		private System.Windows.Forms.ContextMenu grid_cntxt_mnu;
 		private System.Windows.Forms.MenuItem mnu_del;
 
-		public TextBox getUpAndDown()
+		public override TextBox getUpAndDown()
 		{
 			return this.upAndDown;
 		}
@@ -220,7 +220,7 @@ namespace Inventaire
 			Cursor.Current = Cursors.Default;
 		}
 
-		public void updateGrid()
+		public override void updateGrid()
 		{
 
 			int gridWidth = this.BCGrid.Width;

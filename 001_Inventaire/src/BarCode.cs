@@ -114,7 +114,7 @@ namespace Inventaire
                                     length = -20;
                                     break;
                                 case "11":
-                                    length = 6;
+                                    length = 8;
                                     break;
                                 case "15":
                                     length = 8;
@@ -123,7 +123,7 @@ namespace Inventaire
                             switch (weightKey)
                             {
                                 case "251":
-                                    length = 30;
+                                    length = -30;
                                     break;
                                 case "422":
                                     length = -15;
@@ -145,28 +145,28 @@ namespace Inventaire
                             switch (longWeightKey)
                             {
                                 case "3101":
-                                    length = 6;
+                                    length = 10;
                                     break;
                                 case "3102":
-                                    length = 6;
+                                    length = 10;
                                     break;
                                 case "3104":
-                                    length = 6;
+                                    length = 10;
                                     break;
                                 case "3105":
-                                    length = 6;
+                                    length = 10;
                                     break;
                                 case "3106":
-                                    length = 6;
+                                    length = 10;
                                     break;
                                 case "3107":
-                                    length = 6;
+                                    length = 10;
                                     break;
                                 case "3108":
-                                    length = 6;
+                                    length = 10;
                                     break;
                                 case "3109":
-                                    length = 6;
+                                    length = 10;
                                     break;
                                 case "7030":
                                     length = -30;
@@ -206,6 +206,12 @@ namespace Inventaire
                                 break;
                             }
                             i += length - 1;
+                        }
+                        else
+                        {
+                            // An unlisted key has no known length, so the scan stops here and
+                            // keeps the GTIN and value already found.
+                            break;
                         }
                     }
                     // GS1 results are always reported as QTY_PREFIX, even when no 3103 field was

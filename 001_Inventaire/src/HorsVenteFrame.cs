@@ -284,7 +284,7 @@ namespace Inventaire
             base.ResumeLayout(false);
         }
 
-        public TextBox getUpAndDown()
+        public override TextBox getUpAndDown()
         {
             return this.upAndDown;
         }
@@ -414,7 +414,7 @@ namespace Inventaire
             Cursor.Current = Cursors.Default;
         }
 
-        public void updateGrid()
+        public override void updateGrid()
         {
             int width = HorsVenteGrid.Width;
 
@@ -508,7 +508,7 @@ namespace Inventaire
             System.Text.RegularExpressions.Regex isInteger = new System.Text.RegularExpressions.Regex(@"^[0-9]+$");
 
             if (table == "TICKET_LIGNE") {
-                isInteger = new System.Text.RegularExpressions.Regex(@"^[-]?[0-9]*[.]*[0-9]+$");
+                isInteger = new System.Text.RegularExpressions.Regex(@"^[-]?[0-9]*[.]?[0-9]+$");
             }
 
             if (isInteger.IsMatch(valueOfTextBox)) 

@@ -339,7 +339,7 @@ namespace Inventaire
 		#endregion
 		
 		
-		public TextBox getUpAndDown(){
+		public override TextBox getUpAndDown(){
 			return upAndDown;
 		}
 		
@@ -495,7 +495,7 @@ namespace Inventaire
 		
 		#region Functions
 		
-		public void updateGrid()
+		public override void updateGrid()
 		{
 			long timerId = LoadingTimeControl.start("update grid");
 			int grid_width = InventoryGrid.Width;
@@ -551,7 +551,7 @@ namespace Inventaire
 			Regex regex = new Regex("^[0-9]+$");
 			if (table == "TICKET_LIGNE")
 			{
-				regex = new Regex("^[-]?[0-9]*[.]*[0-9]+$");
+				regex = new Regex("^[-]?[0-9]*[.]?[0-9]+$");
 			}
 			
 			if (regex.IsMatch(value))

@@ -20,7 +20,7 @@ namespace Inventaire
         /// <summary>
         /// Cette méthode est à surcharger pour les classes filles qui ont besoin de ce "Get"
         /// </summary>
-        public TextBox getUpAndDown()
+        public virtual TextBox getUpAndDown()
         {
             // Callers receive null from this base screen and must check for it.
             return null;
@@ -30,7 +30,7 @@ namespace Inventaire
         /// <summary>
         /// Cette méthode est à surcharger pour les classes filles qui ont besoin de cet "Update"
         /// </summary>
-        public void updateGrid()
+        public virtual void updateGrid()
         {
 
         }

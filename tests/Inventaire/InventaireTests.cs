@@ -43,19 +43,31 @@ namespace Tests.Inventaire
             ui.Start();
         }
 
-        /// <summary>Runs a test on the UI thread on a fresh database, then closes every form.</summary>
+        /// <summary>
+        /// Runs a test on the UI thread on a fresh database, then closes every form. A message box
+        /// is closed as it opens, its text kept in Message.
+        /// </summary>
         public static void Run(Action test, bool database = true)
         {
             ExceptionDispatchInfo error = null;
             var done = new ManualResetEventSlim();
             Work.Add(() =>
             {
+                Message = null;
+                var closer = new System.Windows.Forms.Timer { Interval = 100 };
+                closer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box != null) { Message = (string)X(box, "msgbox_text"); box.Close(); }
+                };
+                closer.Start();
                 try
                 {
                     Fresh(database);
                     test();
                 }
                 catch (Exception e) { error = ExceptionDispatchInfo.Capture(e is TargetInvocationException ? e.InnerException : e); }
+                closer.Dispose();
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
                 Application.DoEvents();
                 done.Set();
@@ -169,15 +181,7 @@ namespace Tests.Inventaire
             {
                 var launcher = new LockedBackground();
                 launcher.Show();
-                var closer = new System.Windows.Forms.Timer { Interval = 100 };
-                closer.Tick += (s, e) =>
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                    if (box != null) { App.Message = (string)App.X(box, "msgbox_text"); box.Close(); }
-                };
-                closer.Start();
                 App.Click(launcher, "pctLaunch");
-                closer.Stop();
                 Assert.Contains("doesn't exist", App.Message);
                 Assert.Null(App.Current);
 
@@ -399,6 +403,10 @@ namespace Tests.Inventaire
         [InlineData("]C101037601234500413103001250", "N", "1", "", "03760123450041", "001250", "")]
         [InlineData("3760123450010", "N", "-1", "", "3760123450010", "", "")]
         [InlineData("22123", "N", "-1", "", "22123", "", "")]
+        [InlineData("]C1310200011201037601234500413103001250", "N", "1", "", "03760123450041", "001250", "")]
+        [InlineData("]C10103760123450041112401013103001250", "N", "1", "", "03760123450041", "001250", "")]
+        [InlineData("]C10103760123450041310300125017261231", "N", "1", "", "03760123450041", "001250", "")]
+        [InlineData("]C101037601234500413103001250251ABCDEFGHIJKLMNOPQRSTUVWXYZ012", "N", "1", "", "03760123450041", "001250", "")]
         public void ReadWeightPriceBarCode_SplitsKindPrefixCodeValueCheck(string code, string extended, params string[] parts)
         {
             App.Run(() =>
@@ -436,6 +444,8 @@ namespace Tests.Inventaire
         [InlineData("pct_bc_list", "BAR_CODE", "2,5", null)]
         [InlineData("pct_inventory", "TICKET_LIGNE", "-2,5", "-2.5")]
         [InlineData("pct_inventory", "TICKET_LIGNE", "1x", null)]
+        [InlineData("pct_inventory", "TICKET_LIGNE", "1,,5", null)]
+        [InlineData("pct_hors_vente", "TICKET_LIGNE", "1,,5", null)]
         public void Quantity_WholeForLabels_SignedDecimalForTickets(string entry, string table, string typed, string stored)
         {
             App.Run(() =>
@@ -448,6 +458,23 @@ namespace Tests.Inventaire
                 App.Click(frame, "btnValidate");
                 Assert.Equal(stored != null ? Color.LightGreen : Color.Red, quantity.BackColor);
                 Assert.Equal(stored ?? "1", App.Sql("SELECT QUANTITE FROM " + table));
+                Assert.Null(App.Message);
+            });
+        }
+
+        [Theory]
+        [InlineData("pct_inventory")]
+        [InlineData("pct_bc_list")]
+        [InlineData("pct_hors_vente")]
+        public void QuitKeyInTheQuantityBox_AsksOnce(string entry)
+        {
+            App.Run(() =>
+            {
+                var quantity = App.C<TextBox>(App.Enter<Form>(entry), "upAndDown");
+                var args = new object[] { Message.Create(quantity.Handle, 0x0100, (IntPtr)Keys.F2, IntPtr.Zero) };
+                App.X(quantity, "ProcessKeyMessage", args);
+                App.Pump();
+                Assert.Single(Application.OpenForms.OfType<NotificationConfirm>().Where(f => !f.IsDisposed));
             });
         }
     }
