@@ -86,7 +86,7 @@ static class Program
         uber.CancelOrder_Reset();
         uber.CancelOrder_ParamSet("reason", "string", "KITCHEN_CLOSED");
         uber.CancelOrder_Call("order-1003");
-        Show("cancel order-1003", uber.CancelOrder_ResultGet("current_state"));
+        Show("cancel order-1003", uber.CancelOrder_ResultGet(""));
         uber.GetActiveCreatedOrders_Reset();
         uber.GetActiveCreatedOrders_Call();
         Show("created orders", uber.GetActiveCreatedOrders_ResultGet("orders.count"));

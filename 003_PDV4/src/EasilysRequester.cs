@@ -275,9 +275,10 @@ namespace PDV4
             var request = new RestRequest(Method.POST);
             request.AddHeader("Authorization", "Bearer " + P_Token);
             request.AddHeader("Content-Type", "application/json");
-            // Copies the indented payload to the Windows clipboard before sending. This needs an
-            // STA thread and replaces whatever the user had copied.
-            Clipboard.SetText(JSONGet("params:RemonteeDesVentes", "data", Formatting.Indented));
+            // Copies the indented payload to the Windows clipboard before sending, replacing
+            // whatever the user had copied. This needs an STA thread; another thread skips it.
+            if (Thread.CurrentThread.GetApartmentState() == ApartmentState.STA)
+                Clipboard.SetText(JSONGet("params:RemonteeDesVentes", "data", Formatting.Indented));
             // Only the "data" branch of the parameters is posted. If it is missing, the error text
             // itself becomes the body.
             request.AddParameter("application/json", JSONGet("params:RemonteeDesVentes", "data", Formatting.None), ParameterType.RequestBody);

@@ -6,7 +6,7 @@ namespace PDV4
 {
     /// <summary>
     /// Loyalty-card bridge that reaches the interface library only through reflection; P_Loaded
-    /// records whether the library file was found.
+    /// records whether the library file was found, and without it every call does nothing.
     /// </summary>
     public class PDV_Peppia : PDV_NonVisual
     {
@@ -45,11 +45,15 @@ namespace PDV4
 
         public void AfficheFicheClient()
         {
+            if(!P_Loaded)
+                return;
             // Invoked with a single null argument.
             P_Fidelisation.GetType().GetMethod("AfficheFicheClient").Invoke(P_Fidelisation, new Object[1]);
         }
         public string FideliseCaisse()
         {            
+            if(!P_Loaded)
+                return "";
             object oResult = P_Fidelisation.GetType().GetMethod("FideliseCaisse").Invoke(P_Fidelisation, new Object[] {});
             return oResult.GetType().GetField("CodeBarre").GetValue(oResult).ToString();
         }
@@ -57,7 +61,7 @@ namespace PDV4
         public void SetMontantCaisse(string sCB, string sMontant, bool bNegative)
         {
             double dMontant;
-            if(double.TryParse(sMontant, out dMontant))
+            if(P_Loaded && double.TryParse(sMontant, out dMontant))
             {
                 // Non-numeric amounts are ignored. Parsing follows the current culture, and
                 // bNegative flips the sign, so "12.5" with true sends -12.5.

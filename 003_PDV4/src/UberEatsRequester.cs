@@ -550,9 +550,10 @@ namespace PDV4
             request.AddHeader("Authorization", JSONGet("accesstoken:eats.store", "token_type") + " " + JSONGet("accesstoken:eats.store", "access_token"));
             request.AddHeader("Content-Type", "application/json");
             request.AddHeader("Content-Type", "text/plain");
-            // Copies the indented body to the Windows clipboard. This needs an STA thread and
-            // throws if "params:UploadMenu" was never set.
-            System.Windows.Forms.Clipboard.SetText((P_JSONDictionnary["params:UploadMenu"] as JToken).ToString(Formatting.Indented));
+            // Copies the indented body to the Windows clipboard, which needs an STA thread, so a
+            // call from another thread skips the copy. Throws if "params:UploadMenu" was never set.
+            if (System.Threading.Thread.CurrentThread.GetApartmentState() == System.Threading.ApartmentState.STA)
+                System.Windows.Forms.Clipboard.SetText((P_JSONDictionnary["params:UploadMenu"] as JToken).ToString(Formatting.Indented));
             request.AddParameter("application/json,text/plain", (P_JSONDictionnary["params:UploadMenu"] as JToken).ToString(Formatting.None), ParameterType.RequestBody);
             IRestResponse response = client.Execute(request);
 
@@ -900,9 +901,15 @@ namespace PDV4
 
             try
             {
-                // There is no 204 branch here. An empty success body fails to parse and is
-                // recorded as "error".
-                P_JSONDictionnary["result:CancelOrder"] = JObject.Parse(response.Content);
+                // A 204 success leaves an empty result with no "error" key.
+                if (response.StatusCode == HttpStatusCode.NoContent)
+                {
+                    P_JSONDictionnary["result:CancelOrder"] = new JObject();
+                }
+                else
+                {
+                    P_JSONDictionnary["result:CancelOrder"] = JObject.Parse(response.Content);
+                }
             }
             catch (JsonReaderException e)
             {

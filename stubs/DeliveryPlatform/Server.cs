@@ -138,7 +138,7 @@ namespace DeliveryPlatform
                         return JObject.Parse(Error("conflict", "order is " + order["current_state"]));
                     order["current_state"] = "CANCELED";
                     order["cancel_reason"] = JObject.Parse(text)["reason"];
-                    return new JObject { ["id"] = order["id"], ["current_state"] = order["current_state"] };
+                    return null;
                 });
 
             body = "No route for " + route;

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests.PDV4
 {
     // Jobs 11, 12, 13, 15, 16 through the requesters and PDV_Peppia, against the stand-ins of stubs/
-    // started on free loopback ports (the clipboard calls need a display: run under xvfb-run).
+    // started on free loopback ports.
     public class ServicesTests : IDisposable
     {
         static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
@@ -85,10 +85,12 @@ namespace Tests.PDV4
             uber.DenyOrder_Call("order-1002");
             uber.CancelOrder_ParamSet("reason", "string", "KITCHEN_CLOSED");
             uber.CancelOrder_Call("order-1003");
-            // accept and deny answer 204, stored as an empty object
+            // accept, deny and cancel answer 204, stored as an empty object
             Assert.Equal("{}", uber.AcceptOrder_ResultGet(""));
             Assert.Equal("{}", uber.DenyOrder_ResultGet(""));
-            Assert.Equal("CANCELED", uber.CancelOrder_ResultGet("current_state"));
+            Assert.Equal("{}", uber.CancelOrder_ResultGet(""));
+            uber.GetOrderDetails_Call("order-1003");
+            Assert.Equal("CANCELED", uber.GetOrderDetails_ResultGet("current_state"));
             uber.GetActiveCreatedOrders_Call();
             Assert.Equal("0", uber.GetActiveCreatedOrders_ResultGet("orders.count"));
         }
@@ -107,6 +109,13 @@ namespace Tests.PDV4
         [Fact]
         public void LoyaltyCardTotal()
         {
+            // without the library beside the program, every call does nothing
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            var absent = new PDV_Peppia();
+            Assert.Equal("", absent.FideliseCaisse());
+            absent.SetMontantCaisse("2900000012345", "12", false);
+            absent.AfficheFicheClient();
+
             Directory.SetCurrentDirectory(Bin);
             Environment.SetEnvironmentVariable("PEPPIA_CARD", "2900000012345");
             var peppia = new PDV_Peppia();
