@@ -228,11 +228,12 @@ namespace MiveTo
         private void CleanLogs()
         {
             string[] files;
-            files = Directory.GetFiles(LogDirectory);			
+            files = Directory.GetFiles(LogDirectory, "[*].log");			
 		    foreach (string file in files)
 		    {
-			    // Age is counted in whole days from file creation time; with clean=30, a file is
-			    // deleted only once it is at least 31 days old.
+			    // Only the day files "[yyyy-MM-dd].log" are purged. Age is counted in whole days
+			    // from file creation time; with clean=30, a file is deleted only once it is at least
+			    // 31 days old.
 			    TimeSpan time = DateTime.Today - File.GetCreationTime(file);
 			    if (time.Days > FrequencePurge )
 				    File.Delete(file);
@@ -254,23 +255,33 @@ namespace MiveTo
 
         private void _timerStart_Elapsed(object sender, ElapsedEventArgs e)
         {
-            // The timer is stopped while programs run and restarted afterwards, so ticks never
-            // overlap even when a program runs longer than 2 seconds.
+            // The timer is stopped while programs run and restarted afterwards, even when a launch
+            // fails, so ticks never overlap even when a program runs longer than 2 seconds.
             _timerStart.Stop();
-            for (int i = 0; i<Programs.Count; i ++)
+            try
             {
-                TimeSpan time = DateTime.Now - LastRuns[i];
-                // Elapsed time in whole seconds is compared with the frequency in seconds; for
-                // example 1 day, 0 h, 2 min, 5 s gives 86525.
-                if ((time.Days * 24 * 60 * 60 + time.Hours * 60 * 60 + time.Minutes * 60 + time.Seconds) >= Frequencies[i])
+                for (int i = 0; i<Programs.Count; i ++)
                 {
-                    // The last-run time is recorded before launching, so the interval is measured
-                    // from start to start rather than from the end of the previous run.
-                    LastRuns[i] = DateTime.Now;
-                    RunProcess(i);
+                    TimeSpan time = DateTime.Now - LastRuns[i];
+                    // Elapsed time in whole seconds is compared with the frequency in seconds; for
+                    // example 1 day, 0 h, 2 min, 5 s gives 86525.
+                    if ((time.Days * 24 * 60 * 60 + time.Hours * 60 * 60 + time.Minutes * 60 + time.Seconds) >= Frequencies[i])
+                    {
+                        // The last-run time is recorded before launching, so the interval is measured
+                        // from start to start rather than from the end of the previous run.
+                        LastRuns[i] = DateTime.Now;
+                        RunProcess(i);
+                    }
                 }
             }
-            _timerStart.Start();
+            catch (Exception ex)
+            {
+                Trace("Erreur : " + ex.Message, true);
+            }
+            finally
+            {
+                _timerStart.Start();
+            }
         }
 
         /// <summary>
@@ -292,6 +303,7 @@ namespace MiveTo
             // Waiting here makes the programs run one after another, so a program that never exits
             // blocks all later runs.
             p.WaitForExit();
+            p.Dispose();
         }
     }
 }

@@ -12,7 +12,8 @@ namespace Tests.MiveTo
     {
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "miveto-" + Guid.NewGuid().ToString("N"));
         public string Logs => Path.Combine(Dir, "logs");
-        public string[] LogLines => File.ReadAllLines(Directory.GetFiles(Logs, "[*].log").Single());
+        public string Today => Path.Combine(Logs, "[" + DateTime.Today.ToString("yyyy-MM-dd") + "].log");
+        public string[] LogLines => File.ReadAllLines(Today);
 
         public ServiceRun()
         {
@@ -23,11 +24,15 @@ namespace Tests.MiveTo
             File.WriteAllText(Path.Combine(Dir, "MiveTo.ini"),
                 "[directories]\nlog=" + Logs + "\n[trace]\nclean=5\n[process]\n" +
                 "program.1=/bin/sh\nargument.1=-c \"echo x >> fast.txt\"\nfrequency.1=1\n" +
-                "program.2=/bin/sh\nargument.2=-c \"echo x >> slow.txt\"\nfrequency.2=6\n");
-            File.WriteAllText(Path.Combine(Logs, "old.log"), "old");
-            File.SetCreationTime(Path.Combine(Logs, "old.log"), DateTime.Now.AddDays(-20));
-            File.SetLastWriteTime(Path.Combine(Logs, "old.log"), DateTime.Now.AddDays(-20));
-            File.WriteAllText(Path.Combine(Logs, "recent.log"), "recent");
+                "program.2=/bin/sh\nargument.2=-c \"echo x >> slow.txt\"\nfrequency.2=6\n" +
+                "program.3=/bin/true\n");
+            foreach (string old in new[] { "[2000-01-01].log", "notes.txt" })
+            {
+                File.WriteAllText(Path.Combine(Logs, old), "old");
+                File.SetCreationTime(Path.Combine(Logs, old), DateTime.Now.AddDays(-20));
+                File.SetLastWriteTime(Path.Combine(Logs, old), DateTime.Now.AddDays(-20));
+            }
+            File.WriteAllText(Path.Combine(Logs, "[2099-01-01].log"), "recent");
 
             var psi = new ProcessStartInfo("mono-service", "-l:" + Dir + "/lock -d:" + Dir + " " + Dir + "/MiveTo.exe") { UseShellExecute = false };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
@@ -54,6 +59,8 @@ namespace Tests.MiveTo
             Assert.InRange(run.Runs("slow.txt"), 1, 2);
             Assert.True(run.Runs("fast.txt") > run.Runs("slow.txt"));
             Assert.Equal(run.Runs("fast.txt") + run.Runs("slow.txt"), run.LogLines.Count(l => l.Contains("Lancement du processus")));
+            // program.3 has no frequency: each tick logs the error and the timer goes on
+            Assert.Contains(run.LogLines, l => l.Contains("Erreur"));
         }
 
         [Fact]
@@ -62,9 +69,9 @@ namespace Tests.MiveTo
             string[] lines = run.LogLines;
             Assert.Contains("Démarrage du service MiveTo", lines.First());
             Assert.Contains("Arrêt du service MiveTo", lines.Last());
-            Assert.Equal("[" + DateTime.Today.ToString("yyyy-MM-dd") + "].log", Path.GetFileName(Directory.GetFiles(run.Logs, "[*].log").Single()));
-            Assert.False(File.Exists(Path.Combine(run.Logs, "old.log")));
-            Assert.True(File.Exists(Path.Combine(run.Logs, "recent.log")));
+            Assert.False(File.Exists(Path.Combine(run.Logs, "[2000-01-01].log")));
+            Assert.True(File.Exists(Path.Combine(run.Logs, "[2099-01-01].log")));
+            Assert.True(File.Exists(Path.Combine(run.Logs, "notes.txt")));
         }
     }
 
