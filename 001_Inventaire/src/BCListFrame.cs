@@ -306,7 +306,7 @@ namespace Inventaire
 			// changed to a dot is rejected. Only TICKET_LIGNE accepts a sign and decimals.
 			if (rExp.IsMatch(qte))
 			{
-				string query = "UPDATE " + table + " set QUANTITE = " + qte + " WHERE (ID_ARTICLE="+this.id+")";
+				string query = "UPDATE " + table + " set UPDATE_TIMESTAMP = '" + update_timestamp + "', QUANTITE = " + qte + " WHERE (ID_ARTICLE="+this.id+")";
 				//
 				DBManager.Execute(query);
 				//reupdate la liste en highlightant
