@@ -300,7 +300,7 @@ namespace Inventaire
 			Regex rExp = new Regex("^[0-9]+$");
 			//
 			if (table == "TICKET_LIGNE")
-				rExp = new Regex(@"^[-]?[0-9]*[.]*[0-9]+$");
+				rExp = new Regex(@"^[-]?[0-9]*[.]?[0-9]+$");
 
 			// For BAR_CODE only whole non-negative numbers pass, so a comma typed with F3 and
 			// changed to a dot is rejected. Only TICKET_LIGNE accepts a sign and decimals.

@@ -216,55 +216,61 @@ namespace PDV4
             SqlCommand query = new SqlCommand("SELECT ID, dbo.F_STOCK_ADVANCED(ID) FROM ARTICLE WHERE ID IN (" + sArticleFilterIds + ")", conn);
             for(int j = 0; j < articleIds.Count; j++)
                 query.Parameters.AddWithValue("@id" + j, articleIds[j]);
-            while(true)
+            // The connection is closed however the loop ends, an exception included.
+            try
             {
-                SqlDataReader res = query.ExecuteReader();
-                while(res.Read())
+                while(true)
                 {
-                    string sArId = res.GetValue(0).ToString();
-                    // Any positive stock counts as available (1); zero or negative stock counts as
-                    // sold out (-1).
-                    int    bMin  = (Double.Parse(res.GetValue(1).ToString()) > 0 ? 1 : -1);
-                    // The platform is called only when an item's state changes.
-                    if(menu[sArId] != bMin)
+                    SqlDataReader res = query.ExecuteReader();
+                    while(res.Read())
                     {
-                        P_RequesterUpdateItemSuspension.UpdateItem_Reset();
-                        // Sold-out items get a far-off suspend_until; available ones get 0.
-                        if(bMin == -1)
-                            P_RequesterUpdateItemSuspension.UpdateItem_ParamSet("suspension_info.suspension.suspend_until", "long", "8640000000");
-                        else
-                            P_RequesterUpdateItemSuspension.UpdateItem_ParamSet("suspension_info.suspension.suspend_until", "long", "0");
+                        string sArId = res.GetValue(0).ToString();
+                        // Any positive stock counts as available (1); zero or negative stock counts as
+                        // sold out (-1).
+                        int    bMin  = (Double.Parse(res.GetValue(1).ToString()) > 0 ? 1 : -1);
+                        // The platform is called only when an item's state changes.
+                        if(menu[sArId] != bMin)
+                        {
+                            P_RequesterUpdateItemSuspension.UpdateItem_Reset();
+                            // Sold-out items get a far-off suspend_until; available ones get 0.
+                            if(bMin == -1)
+                                P_RequesterUpdateItemSuspension.UpdateItem_ParamSet("suspension_info.suspension.suspend_until", "long", "8640000000");
+                            else
+                                P_RequesterUpdateItemSuspension.UpdateItem_ParamSet("suspension_info.suspension.suspend_until", "long", "0");
 
-                        P_RequesterUpdateItemSuspension.UpdateItem_Call("ARTICLE_" + sArId);
-                        // An empty JSON object means success; a not_found reply also raises no
-                        // message.
-                        if(P_RequesterUpdateItemSuspension.UpdateItem_ResultGet("") != "{}" && P_RequesterUpdateItemSuspension.UpdateItem_ResultGet("code") != "not_found")
-                            MessageBox.Show("Echec de l'actualisation de la dispo de l'article "+ sArId +" sur UberEats : \n\n" + P_RequesterUpdateItemSuspension.UpdateItem_ResultGet(""));
+                            P_RequesterUpdateItemSuspension.UpdateItem_Call("ARTICLE_" + sArId);
+                            // An empty JSON object means success; a not_found reply also raises no
+                            // message.
+                            if(P_RequesterUpdateItemSuspension.UpdateItem_ResultGet("") != "{}" && P_RequesterUpdateItemSuspension.UpdateItem_ResultGet("code") != "not_found")
+                                MessageBox.Show("Echec de l'actualisation de la dispo de l'article "+ sArId +" sur UberEats : \n\n" + P_RequesterUpdateItemSuspension.UpdateItem_ResultGet(""));
+                        }
+
+                        menu[sArId] = bMin;
+                    }
+                    res.Close();
+
+                    // Sleeps in 500 ms slices so cancellation is seen quickly; 12000 ms gives 24
+                    // slices.
+                    for(int i = 0; i < (nFrequence / 500); i++) 
+                    {
+                        Thread.Sleep(500);
+                        if(worker.CancellationPending)
+                            break;
                     }
 
-                    menu[sArId] = bMin;
-                }
-                res.Close();
-
-                // Sleeps in 500 ms slices so cancellation is seen quickly; 12000 ms gives 24
-                // slices.
-                for(int i = 0; i < (nFrequence / 500); i++) 
-                {
-                    Thread.Sleep(500);
                     if(worker.CancellationPending)
                         break;
                 }
 
-                if(worker.CancellationPending)
-                    break;
+                // Every normal exit is reported as Cancelled, so RunWorkerCompleted stays silent; only
+                // an exception reaches its error branch.
+                e.Cancel = true;
+                e.Result = 0;
             }
-
-            // Every normal exit is reported as Cancelled, so RunWorkerCompleted stays silent; only
-            // an exception reaches its error branch.
-            e.Cancel = true;
-            e.Result = 0;
-
-            conn.Close();
+            finally
+            {
+                conn.Close();
+            }
         }
         private void UpdateItemSuspensionBW_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
