@@ -513,7 +513,7 @@ namespace Inventaire
 
             if (isInteger.IsMatch(valueOfTextBox)) 
             {
-                string sqlQuery = "UPDATE " + table + " set QUANTITE = " + valueOfTextBox +
+                string sqlQuery = "UPDATE " + table + " set UPDATE_TIMESTAMP = '" + vForDate + "', QUANTITE = " + valueOfTextBox +
                     " WHERE (ID_ARTICLE=" + id + ") AND ID_TICKET = " + ((HVData) cb_hors_vente.SelectedItem).Id;
 
                 DBManager.Execute(sqlQuery);

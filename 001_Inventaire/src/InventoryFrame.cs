@@ -546,7 +546,7 @@ namespace Inventaire
 			}
 			
 			DateTime dt = DateTime.Now;
-			dt.ToString("yyyyMMddHHmmssffff");
+			String update_timestamp = dt.ToString("yyyyMMddHHmmssffff");
 			String value = getUpAndDown().Text.Replace(',', '.');
 			Regex regex = new Regex("^[0-9]+$");
 			if (table == "TICKET_LIGNE")
@@ -556,7 +556,7 @@ namespace Inventaire
 			
 			if (regex.IsMatch(value))
 			{
-				String query = "UPDATE "+table+" set QUANTITE = "+value+" WHERE (ID_ARTICLE="+id+") AND ID_TICKET = 1";
+				String query = "UPDATE "+table+" set UPDATE_TIMESTAMP = '"+update_timestamp+"', QUANTITE = "+value+" WHERE (ID_ARTICLE="+id+") AND ID_TICKET = 1";
 				 DBManager.Execute(query);
 				 
 				 updateGrid();
