@@ -373,7 +373,7 @@ namespace Inventaire
 
         private void quit()
         {
-            new NotificationConfirm(Dico.Get("QUIT_APPLICATION_QUESTION"), null, new NotificationConfirm.CallbackFunction(this.confirm_callback), true);
+            new NotificationConfirm(Dico.Get("QUIT_APPLICATION_QUESTION"), null, this.confirm_callback, true);
         }
 
         private void btn_quit_Click(object sender, EventArgs e)
@@ -409,7 +409,7 @@ namespace Inventaire
             Cursor.Current = Cursors.WaitCursor;
 
             SearchArticleFrame frame = new SearchArticleFrame();
-            frame.add_callback = new Action<Pair<string, Pair<bool, bool>>>(this.AddArticle);
+            frame.add_callback = this.AddArticle;
             frame.Show();
             Cursor.Current = Cursors.Default;
         }
@@ -441,26 +441,26 @@ namespace Inventaire
             };
             foreach (DataColumn column in dt.Columns)
             {
-                DataGridTextBoxColumn column2 = new DataGridTextBoxColumn();
+                DataGridTextBoxColumn textColumn = new DataGridTextBoxColumn();
                 if (column.Caption == "ID")
                 {
-                    column2.Width = -1;
+                    textColumn.Width = -1;
                 }
                 else if (column.Caption.Equals(intitule_title))
                 {
-                    column2.Width = (((width / 100) * 80) - 5);
+                    textColumn.Width = (((width / 100) * 80) - 5);
                 }
                 else if (column.Caption.Equals(plu))
                 {
-                    column2.Width = ((width / 100) * 20);
+                    textColumn.Width = ((width / 100) * 20);
                 }
                 else if (column.Caption.Equals(quantity_title))
                 {
-                    column2.Width = ((width - ((width / 100) * 90)) - 13);
+                    textColumn.Width = ((width - ((width / 100) * 90)) - 13);
                 }
-                column2.MappingName = column.ColumnName;
-                column2.HeaderText = column.ColumnName;
-                dataGridTableStyle.GridColumnStyles.Add(column2);
+                textColumn.MappingName = column.ColumnName;
+                textColumn.HeaderText = column.ColumnName;
+                dataGridTableStyle.GridColumnStyles.Add(textColumn);
             }
 
             this.HorsVenteGrid.TableStyles.Add(dataGridTableStyle);
@@ -500,20 +500,19 @@ namespace Inventaire
             if (id == "")
                 return;
 
-            var currentDateTime = System.DateTime.Now;
-            string vForDate = currentDateTime.ToString("yyyyMMddHHmmssffff");
+            string update_timestamp = DateTime.Now.ToString("yyyyMMddHHmmssffff");
 
             string valueOfTextBox = getUpAndDown().Text.Replace(',', '.');
 
-            System.Text.RegularExpressions.Regex isInteger = new System.Text.RegularExpressions.Regex(@"^[0-9]+$");
+            System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"^[0-9]+$");
 
             if (table == "TICKET_LIGNE") {
-                isInteger = new System.Text.RegularExpressions.Regex(@"^[-]?[0-9]*[.]?[0-9]+$");
+                regex = new System.Text.RegularExpressions.Regex(@"^[-]?[0-9]*[.]?[0-9]+$");
             }
 
-            if (isInteger.IsMatch(valueOfTextBox)) 
+            if (regex.IsMatch(valueOfTextBox)) 
             {
-                string sqlQuery = "UPDATE " + table + " set UPDATE_TIMESTAMP = '" + vForDate + "', QUANTITE = " + valueOfTextBox +
+                string sqlQuery = "UPDATE " + table + " set UPDATE_TIMESTAMP = '" + update_timestamp + "', QUANTITE = " + valueOfTextBox +
                     " WHERE (ID_ARTICLE=" + id + ") AND ID_TICKET = " + ((HVData) cb_hors_vente.SelectedItem).Id;
 
                 DBManager.Execute(sqlQuery);
@@ -578,8 +577,8 @@ namespace Inventaire
         private void AddArticle(Pair<string, Pair<bool, bool>> p)
         {
             this.id = p.First;
-            bool sureItem = p.Second.First;
-            bool addQuantity = p.Second.Second;
+            bool updateFields = p.Second.First;
+            bool increment = p.Second.Second;
 
             Article article = Articles.GetAllArticles().GetArticleFromID(id);
 
@@ -603,14 +602,14 @@ namespace Inventaire
                 }
                 else
                 {
-                    this.upAndDown.Text = (decimal.Parse(dt.Rows[0]["QUANTITE"].ToString()) + ((addQuantity) ? 1 : 0)).ToString();
+                    this.upAndDown.Text = (decimal.Parse(dt.Rows[0]["QUANTITE"].ToString()) + (increment ? 1 : 0)).ToString();
 
                     DBManager.Execute("UPDATE TICKET_LIGNE set UPDATE_TIMESTAMP = '" + DateTime.Now.ToString("yyyyMMddHHmmssffff") + "'" +
                         ", QUANTITE = " + this.upAndDown.Text.Replace(',', '.') +
                         " WHERE ID_ARTICLE=" + id + " AND ID_TICKET=" + ((HVData)cb_hors_vente.SelectedItem).Id);
                 }
 
-                if (sureItem)
+                if (updateFields)
                 {
                     this.lblArticleName.Text = article._Intitule;
                     this.lbl_famille.Text = article._Famille;
@@ -633,35 +632,34 @@ namespace Inventaire
 
         private void AddBarCode()
         {
-            string[] strArray = BarCode.readWeightPriceBarCode(this.barcode);
-            string str = strArray[0];
-            string barCode = strArray[2];
-            string str4 = strArray[3];
-            string str5 = strArray[3];
-            string str6 = strArray[4];
-            long key = LoadingTimeControl.start("GLOBAL");
-            if (!Articles.GetAllArticles().IsEANUnique(barCode))
+            string[] values = BarCode.readWeightPriceBarCode(this.barcode);
+            string prefix = values[0];
+            string ean = values[2];
+            string value_price = values[3];
+            string value_weight = values[3];
+            long timerId = LoadingTimeControl.start("GLOBAL");
+            if (!Articles.GetAllArticles().IsEANUnique(ean))
             {
                 this.too_much_article_found("");
             }
             else
             {
-                long sw_key = LoadingTimeControl.start("trygetvalue");
-                Article arik = Articles.GetAllArticles().GetArticleFromEAN(barCode);
-                LoadingTimeControl.stop(sw_key);
-                if (arik == null)
+                long timerId2 = LoadingTimeControl.start("trygetvalue");
+                Article article = Articles.GetAllArticles().GetArticleFromEAN(ean);
+                LoadingTimeControl.stop(timerId2);
+                if (article == null)
                 {
                     this.no_article_found(this.barcode);
                 }
                 else
                 {
                     string quantity = "1";
-                    if (str == BarCode.PRICE_PREFIX)
+                    if (prefix == BarCode.PRICE_PREFIX)
                     {
-                        double num3 = double.Parse(str4) / 6.55957;
-                        if (double.Parse(arik._PrixTTC) != 0.0)
+                        double price = double.Parse(value_price) / 6.55957;
+                        if (double.Parse(article._PrixTTC) != 0.0)
                         {
-                            quantity = (num3 / double.Parse(arik._PrixTTC) / 100.0).ToString();
+                            quantity = (price / double.Parse(article._PrixTTC) / 100.0).ToString();
                         }
                         else
                         {
@@ -669,23 +667,20 @@ namespace Inventaire
                         }
                         quantity = string.Format("{0:0.000}", double.Parse(quantity));
                     }
-                    else if (str == BarCode.QTY_PREFIX)
+                    else if (prefix == BarCode.QTY_PREFIX)
                     {
-                        quantity = (double.Parse(str5) / 1000.0).ToString();
+                        quantity = (double.Parse(value_weight) / 1000.0).ToString();
                     }
-                    var currentDateTime = System.DateTime.Now;
-                    string vForDate = currentDateTime.ToString("yyyyMMddHHmmssffff");
+                    this.lblArticleName.Text = article._Intitule;
+                    this.lbl_famille.Text = article._Famille;
+                    this.lbl_rayon.Text = article._Rayon;
+                    id = article._Id;
 
-                    this.lblArticleName.Text = arik._Intitule;
-                    this.lbl_famille.Text = arik._Famille;
-                    this.lbl_rayon.Text = arik._Rayon;
-                    id = arik._Id;
-
-                    this.lbl_sous_famille.Text = arik._SousFamille;
+                    this.lbl_sous_famille.Text = article._SousFamille;
 
 
 
-                    DataTable dt = DBManager.Select("SELECT QUANTITE as QUANTITE FROM TICKET_LIGNE WHERE ID_ARTICLE=" + arik._Id + " AND ID_TICKET=" + ((HVData)cb_hors_vente.SelectedItem).Id);
+                    DataTable dt = DBManager.Select("SELECT QUANTITE as QUANTITE FROM TICKET_LIGNE WHERE ID_ARTICLE=" + article._Id + " AND ID_TICKET=" + ((HVData)cb_hors_vente.SelectedItem).Id);
 
 
                     // If item wasn't loaded before
@@ -696,7 +691,7 @@ namespace Inventaire
                         upAndDown.SelectAll();
 
                         DBManager.Execute("INSERT INTO TICKET_LIGNE (ID_TICKET, ID_ARTICLE, QUANTITE, UPDATE_TIMESTAMP) VALUES ("
-                            + ((HVData)cb_hors_vente.SelectedItem).Id + ", " + arik._Id + ", " + upAndDown.Text.Replace(',', '.') + ", '" 
+                            + ((HVData)cb_hors_vente.SelectedItem).Id + ", " + article._Id + ", " + upAndDown.Text.Replace(',', '.') + ", '" 
                             + DateTime.Now.ToString("yyyyMMddHHmmssffff") + "')");
                     }
                     else
@@ -705,7 +700,7 @@ namespace Inventaire
 
                         DBManager.Execute("UPDATE TICKET_LIGNE set UPDATE_TIMESTAMP = '" + DateTime.Now.ToString("yyyyMMddHHmmssffff") + "'" + 
                             ", QUANTITE = " + upAndDown.Text.Replace(',', '.') + 
-                            " WHERE ID_ARTICLE=" + arik._Id + " AND ID_TICKET=" + ((HVData) cb_hors_vente.SelectedItem).Id);
+                            " WHERE ID_ARTICLE=" + article._Id + " AND ID_TICKET=" + ((HVData) cb_hors_vente.SelectedItem).Id);
                     }
 
                     this.upAndDown.Enabled = true;
@@ -721,7 +716,7 @@ namespace Inventaire
                     this.upAndDown.SelectAll();
                 }
             }
-            LoadingTimeControl.stop(key);
+            LoadingTimeControl.stop(timerId);
         }
 
         private void display_current_article()
@@ -759,11 +754,9 @@ namespace Inventaire
             try
             {
                 this.HorsVenteGrid.Select(this.HorsVenteGrid.CurrentCell.RowNumber);
-                string str = this.HorsVenteGrid[this.HorsVenteGrid.CurrentRowIndex, 0].ToString();
-                this.id_to_delete = str;
-                string str2 = this.HorsVenteGrid[this.HorsVenteGrid.CurrentRowIndex, 1].ToString();
-                string str3 = this.HorsVenteGrid[this.HorsVenteGrid.CurrentRowIndex, 2].ToString();
-                new NotificationConfirm(Dico.Get("SURE_TO_DEL") + "\n\n" + str2, new NotificationConfirm.CallbackFunction(this.cancel_callback), new NotificationConfirm.CallbackFunction(this.confirm_del_callback), true);
+                this.id_to_delete = this.HorsVenteGrid[this.HorsVenteGrid.CurrentRowIndex, 0].ToString();
+                string plu = this.HorsVenteGrid[this.HorsVenteGrid.CurrentRowIndex, 1].ToString();
+                new NotificationConfirm(Dico.Get("SURE_TO_DEL") + "\n\n" + plu, this.cancel_callback, this.confirm_del_callback, true);
             }
             catch
             {
