@@ -153,7 +153,7 @@ namespace Inventaire
 			{
 				display_current_article();
 			}
-			catch (Exception ex)
+			catch
 			{
 			}
 
@@ -179,7 +179,7 @@ namespace Inventaire
 		{
 			// Only confirm_callback, run on confirmation, disconnects the database and closes the
 			// form.
-			NotificationConfirm not = new NotificationConfirm(Dico.Get("QUIT_APPLICATION_QUESTION"), null, confirm_callback, true);
+			new NotificationConfirm(Dico.Get("QUIT_APPLICATION_QUESTION"), null, confirm_callback, true);
 		}
 		private void btn_quit_Click(object sender, System.EventArgs e)
 		{
@@ -234,7 +234,7 @@ namespace Inventaire
 			// ID must stay the first selected column: display_current_article,
 			// PostInitializeComponent and mnu_del_Click all read the article ID from column 0.
 			// Newest timestamps sort first, so row 0 is the item touched last.
-			dt = (System.Data.DataTable)DBManager.Select("SELECT ARTICLE.ID AS ID,        ARTICLE.PLU AS " + PLU + ",        ARTICLE.INTITULE AS " + INTITULE_TABLE_TITLE + ",        BAR_CODE.QUANTITE AS " + NB_BARCODE_TABLE_TITLE + " FROM   ARTICLE           INNER JOIN BAR_CODE ON ARTICLE.ID = BAR_CODE.ID_ARTICLE ORDER BY BAR_CODE.UPDATE_TIMESTAMP DESC");
+			dt = DBManager.Select("SELECT ARTICLE.ID AS ID,        ARTICLE.PLU AS " + PLU + ",        ARTICLE.INTITULE AS " + INTITULE_TABLE_TITLE + ",        BAR_CODE.QUANTITE AS " + NB_BARCODE_TABLE_TITLE + " FROM   ARTICLE           INNER JOIN BAR_CODE ON ARTICLE.ID = BAR_CODE.ID_ARTICLE ORDER BY BAR_CODE.UPDATE_TIMESTAMP DESC");
 
 			//inject datatable into datagrid (forcing a 'new' works fine!)
 			this.BCGrid.DataSource = dt;
@@ -255,11 +255,11 @@ namespace Inventaire
 				//
 				if (c.Caption == "ID") { dgt.Width = -1; }
 				else if(c.Caption.Equals(INTITULE_TABLE_TITLE))
-					dgt.Width = ((int)gridWidth/100)*75 - 5;
+					dgt.Width = (gridWidth/100)*75 - 5;
 				else if(c.Caption.Equals(PLU))
-					dgt.Width = ((int)gridWidth/100)*15 - 5;
+					dgt.Width = (gridWidth/100)*15 - 5;
 				else if(c.Caption.Equals(NB_BARCODE_TABLE_TITLE))
-					dgt.Width = gridWidth - ((int)gridWidth/100)*90 - 13;
+					dgt.Width = gridWidth - (gridWidth/100)*90 - 13;
 				//
 				dgt.MappingName = c.ColumnName;
 				dgt.HeaderText = c.ColumnName;
@@ -289,11 +289,10 @@ namespace Inventaire
 				return;
 			//
 			//
-			DateTime dt = DateTime.Now;
 			// This timestamp format runs from year down to fractions of a second, so sorting these
 			// strings as text also sorts them by time, which the ORDER BY in updateGrid depends
 			// on.
-			string update_timestamp = dt.ToString("yyyyMMddHHmmssffff");
+			string update_timestamp = DateTime.Now.ToString("yyyyMMddHHmmssffff");
 			//
 			string qte = this.getUpAndDown().Text.Replace(',', '.');
 			//
@@ -347,7 +346,7 @@ namespace Inventaire
 			this.id = id;
 			this.lbl_sous_famille.Text = currArticle._SousFamille;
 
-			System.Data.DataTable dt = (System.Data.DataTable)DBManager.Select("SELECT QUANTITE FROM BAR_CODE WHERE (ID_ARTICLE = "+ id +")");
+			System.Data.DataTable dt = DBManager.Select("SELECT QUANTITE FROM BAR_CODE WHERE (ID_ARTICLE = "+ id +")");
 			// With no BAR_CODE row the quantity box keeps its previous text.
 			if (dt.Rows.Count == 1)
 			{
@@ -378,8 +377,7 @@ namespace Inventaire
 			}
 
             // get dateTime
-            DateTime dt = DateTime.Now;
-            string update_timestamp = dt.ToString("yyyyMMddHHmmssffff");
+            string update_timestamp = DateTime.Now.ToString("yyyyMMddHHmmssffff");
 
 
             this.lblArticleName.Text = currArticle._Intitule;
@@ -388,7 +386,7 @@ namespace Inventaire
 			this.barcode = currArticle._CodeEAN;
 			this.lbl_sous_famille.Text = currArticle._SousFamille;
 
-			System.Data.DataTable dt_bcode = (System.Data.DataTable)DBManager.Select("SELECT QUANTITE FROM BAR_CODE WHERE (ID_ARTICLE = " + strid + ")");
+			System.Data.DataTable dt_bcode = DBManager.Select("SELECT QUANTITE FROM BAR_CODE WHERE (ID_ARTICLE = " + strid + ")");
 			// Same counting rule as a scan: plus one on an existing line, otherwise a new line
 			// with a count of 1.
 			if (dt_bcode.Rows.Count == 1)
@@ -426,9 +424,7 @@ namespace Inventaire
 
 		private void AddBarCode()
 		{
-			string barcode = this.barcode;
-            //
-            if (!Inventaire.Articles.GetAllArticles().IsEANUnique(barcode))
+            if (!Inventaire.Articles.GetAllArticles().IsEANUnique(this.barcode))
             {
                 too_much_article_found("");
                 return;
@@ -436,7 +432,7 @@ namespace Inventaire
             // An EAN that matches several articles is refused before the lookup, so a scan never
             // adds to an arbitrary one of them.
             long t1 = LoadingTimeControl.start("trygetvalue");
-            Inventaire.Article currArticle = Inventaire.Articles.GetAllArticles().GetArticleFromEAN(barcode);
+            Inventaire.Article currArticle = Inventaire.Articles.GetAllArticles().GetArticleFromEAN(this.barcode);
             LoadingTimeControl.stop(t1);
             //
             if (currArticle == null)
@@ -446,8 +442,7 @@ namespace Inventaire
             }
             //
 			//get dateTime
-			DateTime dt = DateTime.Now;
-			string update_timestamp = dt.ToString("yyyyMMddHHmmssffff");
+			string update_timestamp = DateTime.Now.ToString("yyyyMMddHHmmssffff");
 
 			this.lblArticleName.Text = currArticle._Intitule;
 			this.lbl_famille.Text = currArticle._Famille;
@@ -455,7 +450,7 @@ namespace Inventaire
 			this.id = currArticle._Id;
 			this.lbl_sous_famille.Text = currArticle._SousFamille;
 
-			System.Data.DataTable dt_bcode = (System.Data.DataTable)DBManager.Select("SELECT QUANTITE FROM BAR_CODE WHERE (ID_ARTICLE = " + currArticle._Id + ")");
+			System.Data.DataTable dt_bcode = DBManager.Select("SELECT QUANTITE FROM BAR_CODE WHERE (ID_ARTICLE = " + currArticle._Id + ")");
 			this.upAndDown.Enabled = true;
 			// One scan counts one item. An existing line goes up by one and has its timestamp
 			// refreshed so it moves to the top, and an article with no line yet is inserted with a
@@ -528,16 +523,12 @@ namespace Inventaire
 				// make sure we have the last version before displaying the article so that we don't mess up since the event click is sent before the event select_item
 				this.BCGrid.Select(this.BCGrid.CurrentCell.RowNumber);
 				//
-				string toDel = this.BCGrid[this.BCGrid.CurrentRowIndex,0].ToString();
+				this.id_to_delete = this.BCGrid[this.BCGrid.CurrentRowIndex,0].ToString();
 				//
-				this.id_to_delete = toDel;
-				//
+				// Column 1 is the PLU, which follows the column order of the query in updateGrid.
 				string PLU = this.BCGrid[this.BCGrid.CurrentRowIndex,1].ToString();
-				// Column 1 is the PLU and column 2 the label, which follows the column order of
-				// the query in updateGrid.
-				string INTITULE_TABLE_TITLE = this.BCGrid[this.BCGrid.CurrentRowIndex,2].ToString();
 				//
-				NotificationConfirm not = new NotificationConfirm(Dico.Get("SURE_TO_DEL") + "\n\n" + PLU, null, confirm_del_callback, true);
+				new NotificationConfirm(Dico.Get("SURE_TO_DEL") + "\n\n" + PLU, null, confirm_del_callback, true);
 			}
 			catch {}
 		}

@@ -545,8 +545,7 @@ namespace Inventaire
 				return;
 			}
 			
-			DateTime dt = DateTime.Now;
-			String update_timestamp = dt.ToString("yyyyMMddHHmmssffff");
+			String update_timestamp = DateTime.Now.ToString("yyyyMMddHHmmssffff");
 			String value = getUpAndDown().Text.Replace(',', '.');
 			Regex regex = new Regex("^[0-9]+$");
 			if (table == "TICKET_LIGNE")
@@ -655,7 +654,6 @@ namespace Inventaire
 			String EAN = values[2];
 			String value_price = values[3];
 			String value_weight = values[3];
-			String check = values[4];
 			long timerId = LoadingTimeControl.start("GLOBAL");
 			if (!Articles.GetAllArticles().IsEANUnique(EAN))
 			{
@@ -768,11 +766,9 @@ namespace Inventaire
 			try
 			{
 				InventoryGrid.Select(InventoryGrid.CurrentCell.RowNumber);
-				String PLU = InventoryGrid[InventoryGrid.CurrentRowIndex, 0].ToString();
-				id_to_delete = PLU;
-				String code_barre = InventoryGrid[InventoryGrid.CurrentRowIndex, 1].ToString();
-				String intitule = InventoryGrid[InventoryGrid.CurrentRowIndex, 2].ToString();
-				new NotificationConfirm(Dico.Get("SURE_TO_DEL") + "\n\n" + code_barre, cancel_callback, confirm_del_callback, true);
+				id_to_delete = InventoryGrid[InventoryGrid.CurrentRowIndex, 0].ToString();
+				String plu = InventoryGrid[InventoryGrid.CurrentRowIndex, 1].ToString();
+				new NotificationConfirm(Dico.Get("SURE_TO_DEL") + "\n\n" + plu, cancel_callback, confirm_del_callback, true);
 			}
 			catch
 			{}
