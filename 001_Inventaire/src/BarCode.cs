@@ -85,8 +85,7 @@ namespace Inventaire
                             // Skips the 2-character key. The loop's ++i together with length - 1
                             // moves i just past the field.
                             i += 2;
-                            string barcode128_gtin_tmp = barcode.Substring(i, gtin_length);
-                            barcode128_gtin = barcode128_gtin_tmp.Substring(0, 14);
+                            barcode128_gtin = barcode.Substring(i, gtin_length);
                             i += gtin_length - 1;
                         }
                         else if( ((IList<string>)weightPrefix).Contains(longWeightKey))
@@ -95,8 +94,7 @@ namespace Inventaire
                             // Skips the 4-character key and takes the 6 digits that follow as the
                             // value.
                             i += 4;
-                            string barcode128_price_tmp = barcode.Substring(i, p_length);
-                            barcode128_price = barcode128_price_tmp;
+                            barcode128_price = barcode.Substring(i, p_length);
                             i += p_length - 1;
                         }
                         else if (((IList<string>)ignoredPrefix).Contains(gtinKey) || ((IList<string>)ignoredPrefix).Contains(weightKey) || ((IList<string>)ignoredPrefix).Contains(longWeightKey))

@@ -22,7 +22,7 @@ namespace Inventaire
         public override void init()
         {
             // The scanner is enabled first, and the decoder, reader and scan parameters are
-            // applied after it. The numeric casts are kept exactly as written.
+            // applied after it.
             this.barcode.EnableScanner = true;
             this.barcode.DecoderParameters.CODABAR = (Barcode.DisabledEnabled)1;
             this.barcode.DecoderParameters.CODABARParams.ClsiEditing = false;

@@ -30,9 +30,7 @@ namespace Inventaire
                 }
             }
             string trad = "";
-            bool found = false;
-            found = _DicoKeyTrad.TryGetValue(key, out trad);
-            if (found)
+            if (_DicoKeyTrad.TryGetValue(key, out trad))
             {
                 return trad;
             }

@@ -20,7 +20,6 @@ namespace Inventaire
 
         public static void stop(long id)
         {
-            int end = System.Environment.TickCount;
             string title = null;
             // An unknown id or a second stop for the same id is ignored.
             if (timers.TryGetValue(id, out title))
