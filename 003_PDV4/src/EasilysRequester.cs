@@ -42,7 +42,7 @@ namespace PDV4
         {
             if (!P_JSONDictionnary.ContainsKey(id))
             { P_JSONDictionnary[id] = new JObject(); }
-            JToken json = P_JSONDictionnary[id] as dynamic;
+            JToken json = P_JSONDictionnary[id] as JToken;
             if (path == "")
             { return; }
             string[] keys = path.Split('.');
@@ -141,7 +141,7 @@ namespace PDV4
         {
             if (!P_JSONDictionnary.ContainsKey(id))
             { return false; }
-            JToken json = P_JSONDictionnary[id] as dynamic;
+            JToken json = P_JSONDictionnary[id] as JToken;
             if (json == null)
             { return false; }
             if (path == "")
@@ -165,7 +165,7 @@ namespace PDV4
         {
             if (!P_JSONDictionnary.ContainsKey(id))
             { return "<error : JSON[" + id + "] not found>"; }
-            JToken json = P_JSONDictionnary[id] as dynamic;
+            JToken json = P_JSONDictionnary[id] as JToken;
             if (json == null)
             { return "<error : JSON[" + id + "] is null>"; }
             if (path == "")

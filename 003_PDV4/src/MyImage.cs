@@ -41,12 +41,12 @@ namespace PDV4
 
         private static void OnMyImageIsEnabledPropertyChanged(DependencyObject source, DependencyPropertyChangedEventArgs args)
         {
-            MyRefreshSource((MyImage)(source as MyImage));
+            MyRefreshSource(source as MyImage);
         }
 
         private static void OnMyImageMyPathPropertyChanged(DependencyObject source, DependencyPropertyChangedEventArgs args) 
         { 
-            MyRefreshSource((MyImage)(source as MyImage));
+            MyRefreshSource(source as MyImage);
         }
 
         static void MyRefreshSource(MyImage img)
@@ -120,7 +120,7 @@ namespace PDV4
 
                 if(!img.IsEnabled)
                 {
-                    img.Source          = new FormatConvertedBitmap((BitmapSource) (bi), PixelFormats.Gray32Float, null, 0);
+                    img.Source          = new FormatConvertedBitmap(bi, PixelFormats.Gray32Float, null, 0);
                     img.OpacityMask     = new ImageBrush(bi);
                     img.Opacity         = 0.5;
                 }

@@ -46,7 +46,7 @@ namespace PDV4
             {
                 // Shows one message box per loader failure, naming only the exception type.
                 foreach (var f in ex.LoaderExceptions)
-                { var msg = f.Message; var type = f.GetType(); MessageBox.Show("PDV_Easilys:" + type.ToString()); }
+                { MessageBox.Show("PDV_Easilys:" + f.GetType().ToString()); }
             }
             catch (Exception ex)
             { MessageBox.Show("PDV_Easilys:" + ex.ToString()); }

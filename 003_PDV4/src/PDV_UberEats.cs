@@ -48,9 +48,7 @@ namespace PDV4
             {
                 foreach (Exception exSub in ex.LoaderExceptions)
                 {
-                    string sMessage = exSub.Message;
-                    Type   xType    = exSub.GetType();
-                    MessageBox.Show("PDV_UberEats:" + xType.ToString());
+                    MessageBox.Show("PDV_UberEats:" + exSub.GetType().ToString());
                 }
             }
             catch (Exception e)
