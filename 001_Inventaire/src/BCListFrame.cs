@@ -350,7 +350,7 @@ namespace Inventaire
 			// With no BAR_CODE row the quantity box keeps its previous text.
 			if (dt.Rows.Count == 1)
 			{
-				this.upAndDown.Text = ((long)dt.Rows[0]["QUANTITE"]).ToString();
+				this.upAndDown.Text = dt.Rows[0]["QUANTITE"].ToString();
 			}
 
 			upAndDown.Focus();
