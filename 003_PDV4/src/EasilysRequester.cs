@@ -200,10 +200,10 @@ namespace PDV4
                 j = int.Parse(key);
                 if (jarray.Count < j)
                 { return "<error : JSON[" + id + "] key #" + (keys.Length - 1) + " (" + keys[keys.Length - 2] + "." + key + ") not found>"; }
-                if ((jarray[j - 1]) is JValue)
-                { return (jarray[j - 1]).ToString(); }
+                if (jarray[j - 1] is JValue)
+                { return jarray[j - 1].ToString(); }
                 else
-                { return (json as JArray)[j - 1].ToString(formatting); }
+                { return jarray[j - 1].ToString(formatting); }
             }
             json = json[key];
             if (json == null)

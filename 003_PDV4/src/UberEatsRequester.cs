@@ -296,11 +296,11 @@ namespace PDV4
                 }
                 // Scalars return their raw text with no JSON quoting, so the string "abc" comes
                 // back as abc. Objects and arrays come back as JSON text in the chosen formatting.
-                if((json as JArray)[idxKey - 1] is JValue)
+                if(jsonArray[idxKey - 1] is JValue)
                 {
-                    return (json as JArray)[idxKey - 1].ToString();
+                    return jsonArray[idxKey - 1].ToString();
                 }
-                return (json as JArray)[idxKey - 1].ToString(formatting);
+                return jsonArray[idxKey - 1].ToString(formatting);
             }
             json = json[key];
             if(json == null)
