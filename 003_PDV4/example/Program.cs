@@ -1,4 +1,4 @@
-// The host's part, in short: sets the client and the store, calls each job of the delivery-platform and
+// The host's part, in short: sets the client and the store, calls each request of the delivery-platform and
 // kitchen-management requesters and prints what comes back, then drives the loyalty bridge PDV_Peppia.
 // Run it against the stand-ins in stubs/ (see README: PDV4_UBEREATS_URL, PDV4_EASILYS_URL, PEPPIA_CARD).
 using System;

@@ -7,8 +7,8 @@ using Xunit;
 
 namespace Tests.PDV4
 {
-    // Jobs 11, 12, 13, 15, 16 through the requesters and PDV_Peppia, against the stand-ins of stubs/
-    // started on free loopback ports.
+    // The store, menu, order and kitchen-management calls of the requesters, and PDV_Peppia, against the
+    // stand-ins of stubs/ started on free loopback ports.
     public class ServicesTests : IDisposable
     {
         static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
